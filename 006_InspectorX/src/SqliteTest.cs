@@ -7,14 +7,14 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
-namespace InspectorX
+namespace InspectorX.Model
 {
   /// <summary>
   /// Builds a text report that checks the add-in's databases open and lists the stored user
   /// settings. Output accumulates in one builder, so a second DoTest call repeats the earlier
   /// lines.
   /// </summary>
-  public class SqliteTest
+  internal class SqliteTest
   {
     private const string k_databaseFileName = "set.da";
     private const string k_indexDBFileName = "ind.da";
@@ -22,6 +22,30 @@ namespace InspectorX
     StringBuilder m_report = new StringBuilder();
 
     string m_alvavikDataFilesDirectory = String.Empty;
+
+    public SqliteTest( InspectorX.Controller.ControllerBase report )
+    {
+    }
+
+    public void RemoveAlvavikSizeSettings()
+    {
+      throw new NotImplementedException();
+    }
+
+    public int UpdateSqliteStatistics( string databaseFileName )
+    {
+      throw new NotImplementedException();
+    }
+
+    public QueryPerformanceResult CheckQueryPerformance( string sql, string databasePath, int iterations )
+    {
+      throw new NotImplementedException();
+    }
+
+    public class QueryPerformanceResult
+    {
+      public TimeSpan TotalTime { get; set; }
+    }
 
     void AddLineToReport( string line )
     {

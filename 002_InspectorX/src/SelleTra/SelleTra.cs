@@ -8,11 +8,6 @@ namespace SelleTra {
 	using System.Text;
 	using System.Xml;
 
-	public enum Level {
-		Exception = 0,
-		DebugToLog
-	}
-
 	public static class AlvavikLogger {
 		const int k_maxCharsPerDebugLine = 200;
 		const int k_maxBytesInAlvavikLogFile = 500000;
@@ -40,8 +35,8 @@ namespace SelleTra {
 			try {
 				if (message == null)
 					throw new ArgumentNullException("message");
-				// Both Level values are written to the file, so every call that reaches here
-				// appends to the log.
+				// Exception and DebugToLog are written to the file; Debug goes only to the
+				// debugger output.
 				if (level == Level.Exception || level == Level.DebugToLog)
 					WriteRawStringToLogFile(LabelVersionAndTime(message));
 				OutputDebugStringIfAppropriate(message);
@@ -53,7 +48,7 @@ namespace SelleTra {
 			}
 		}
 
-		static void WriteRawStringToLogFile(string dataToWrite) {
+		internal static void WriteRawStringToLogFile(string dataToWrite) {
 			string outLine = dataToWrite + Environment.NewLine;
 			byte[] outData = s_diskStringEncoding.GetBytes(outLine);
 			string settingsDirPath = GetSettingsDirPath();

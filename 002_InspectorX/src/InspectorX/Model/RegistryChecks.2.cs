@@ -14,7 +14,7 @@ namespace InspectorX.Model {
     /// to the report. The values checked are fixed literals, so a new build of that library with
     /// other GUIDs, names or versions needs matching edits here.
     /// </summary>
-    internal class RegistryChecks : ModelBase {
+    internal partial class RegistryChecks : ModelBase {
 
         /// <summary>
         /// The checks run in a fixed order: the type library keys, then five keys per interface,

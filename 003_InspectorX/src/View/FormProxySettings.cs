@@ -1,0 +1,9 @@
+using System;
+using System.Windows.Forms;
+
+namespace InspectorX.View
+{
+	public class FormProxySettings : Form
+	{
+	}
+}
