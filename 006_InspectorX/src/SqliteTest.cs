@@ -27,19 +27,69 @@ namespace InspectorX.Model
     {
     }
 
+    /// <summary>
+    /// Deletes the settings whose key names a width or size from user_settings in set.da, so
+    /// Alvavik starts at its default width.
+    /// </summary>
     public void RemoveAlvavikSizeSettings()
     {
-      throw new NotImplementedException();
+      using ( SQLiteConnection connection = OpenDatabase( k_databaseFileName ) )
+      using ( SQLiteCommand command = new SQLiteCommand( "delete from user_settings where key like @width or key like @size", connection ) )
+      {
+        command.Parameters.AddWithValue( "@width", "%width%" );
+        command.Parameters.AddWithValue( "@size", "%size%" );
+        command.ExecuteNonQuery();
+      }
     }
 
+    /// <summary>
+    /// Runs ANALYZE on the named database in the Alvavik data directory and returns the number of
+    /// statistics rows it wrote (ANALYZE itself reports no changed rows).
+    /// </summary>
     public int UpdateSqliteStatistics( string databaseFileName )
     {
-      throw new NotImplementedException();
+      using ( SQLiteConnection connection = OpenDatabase( databaseFileName ) )
+      using ( SQLiteCommand command = new SQLiteCommand( "ANALYZE", connection ) )
+      {
+        command.ExecuteNonQuery();
+        command.CommandText = "select count(*) from sqlite_stat1";
+        return Convert.ToInt32( command.ExecuteScalar() );
+      }
     }
 
+    /// <summary>
+    /// Runs the statement the given number of times, reading every row it returns, and times the
+    /// runs only (not opening the database).
+    /// </summary>
     public QueryPerformanceResult CheckQueryPerformance( string sql, string databasePath, int iterations )
     {
-      throw new NotImplementedException();
+      using ( SQLiteConnection connection = new SQLiteConnection( GetConnectionString( databasePath ) ) )
+      using ( SQLiteCommand command = new SQLiteCommand( sql, connection ) )
+      {
+        connection.Open();
+        System.Diagnostics.Stopwatch stopwatch = System.Diagnostics.Stopwatch.StartNew();
+        for ( int i = 0; i < iterations; i++ )
+        {
+          using ( SQLiteDataReader reader = command.ExecuteReader() )
+          {
+            while ( reader.Read() )
+            {
+            }
+          }
+        }
+        return new QueryPerformanceResult { TotalTime = stopwatch.Elapsed };
+      }
+    }
+
+    private SQLiteConnection OpenDatabase( string fileBaseName )
+    {
+      if ( !GetAlvavikDataDirectory() )
+      {
+        throw new ApplicationException( "Failed to get Alvavik directory from Registry " + m_report );
+      }
+      SQLiteConnection connection = new SQLiteConnection( GetConnectionString( GetFullDatabasePath( fileBaseName ) ) );
+      connection.Open();
+      return connection;
     }
 
     public class QueryPerformanceResult

@@ -414,7 +414,7 @@ namespace InspectorX.View
         
         private void SaveToZipFile(bool includeMiniDump)
         {
-            string savedFilePath = "";
+            string savedFilePath = null;
             
             try
             {

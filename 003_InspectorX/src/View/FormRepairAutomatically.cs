@@ -40,6 +40,9 @@ namespace InspectorX.View
 			try
 			{
 				StringBuilder newText = new StringBuilder();
+				// Scanning stays off until a profile is selected; an empty profile list leaves it
+				// disabled, as does refusing to start while Outlook or ScanPst runs.
+				buttonScanPst.Enabled = false;
 
 				try
 				{
@@ -57,9 +60,6 @@ namespace InspectorX.View
 					MessageBox.Show(exc.ToString());
 				}
 
-				// Scanning stays off until a profile is selected; an empty profile list leaves it
-				// disabled.
-				buttonScanPst.Enabled = false;
 				m_repairOutlookDataFiles = new OutlookDataFileRepair();
 				m_repairOutlookDataFiles.ScanCompletedEvent += new OutlookDataFileRepair.ScanCompleted(ScanCompleted);
 

@@ -207,7 +207,6 @@ namespace UninstallerWizard.Library
                     }
                     else if (fileInfo.Extension.ToLower().Equals(".ost"))
                     {
-                        m_localPstFiles.Add(fileInfo.Name);
                         m_localOstFiles.Add(fileInfo.Name);
                     }
                 }
@@ -225,7 +224,7 @@ namespace UninstallerWizard.Library
                         }
                         else if (fileInfo.Extension.ToLower().Equals(".ost"))
                         {
-                            m_localPstFiles.Add(fileInfo.Name);
+                            m_remoteOstFiles.Add(fileInfo.Name);
                         }
                     }
                 }

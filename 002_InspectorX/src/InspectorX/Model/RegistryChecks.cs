@@ -203,7 +203,7 @@ namespace InspectorX.Model
             }
             // The comparison is ordinal and case-sensitive, so a value that differs only in case
             // is reported as wrong.
-            if (!expectedValue.Equals(foundValue))
+            if (!expectedValue.Equals(foundValue ?? string.Empty))
             {
                 this.AddErrorToReport(string.Format("Registry key {0} {1} {2} has wrong value: {3}", regHive, regPath, regValueName, foundValue));
                 return;
