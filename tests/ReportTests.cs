@@ -72,7 +72,10 @@ public class ReportTests : IDisposable
         Assert.Contains("DataFiles = " + m_dataDir, text);
         Assert.Contains("<Message>boom</Message>", text);
         Assert.Matches("---BEGIN FILE---[^\n]*Alvavik.log\r?\n[^\n]*Sync started", text);
-        Assert.Contains("---END FILE---", text);
+        // Find Log Start / End search the text box for these.
+        var box = new RichTextBox { Text = text };
+        Assert.True(box.Find("---BEGIN FILE---", 0, RichTextBoxFinds.None) >= 0);
+        Assert.True(box.Find("---END FILE---", 0, RichTextBoxFinds.None) >= 0);
     }
 
     [Fact]
@@ -95,9 +98,10 @@ public class ReportTests : IDisposable
     public void PerformanceReportDescribesTheRunningOutlook()
     {
         // Started through a second shell: Mono names a process it started itself after the program
-        // it ran ("sh"), not after what that program exec'd.
-        var starter = new ProcessStartInfo("sh", "-c \"sh '" + OutlookStandIn() + "' 60 >/dev/null & echo $!\"") { UseShellExecute = false, RedirectStandardOutput = true };
-        int outlookId = int.Parse(Process.Start(starter).StandardOutput.ReadLine());
+        // it ran ("sh"), not after what that program exec'd. That shell waits to reap it, so no
+        // dead OUTLOOK is left for other tests to see.
+        Process starter = Process.Start(new ProcessStartInfo("sh", "-c \"sh '" + OutlookStandIn() + "' 60 >/dev/null & echo $!; wait\"") { UseShellExecute = false, RedirectStandardOutput = true });
+        int outlookId = int.Parse(starter.StandardOutput.ReadLine());
         try
         {
             for (int i = 0; i < 50 && Array.Find(Process.GetProcessesByName("OUTLOOK"), p => p.Id == outlookId) == null; i++)
@@ -111,6 +115,7 @@ public class ReportTests : IDisposable
         finally
         {
             Process.GetProcessById(outlookId).Kill();
+            starter.WaitForExit();
         }
     }
 
