@@ -91,11 +91,15 @@ public class OutlookRepairTests : IDisposable
 
         StringBuilder log = new StringBuilder();
         Assert.True(repair.LaunchScanPstApplication("/mail/my archive.pst", log));
-        repair.RunScanPstChecks();
-        for (int i = 0; i < 200 && !completed; i++)
+        // Watched from a window's message loop, as the repair window does: under Mono a WinForms
+        // timer started on a thread with no message queue yet (xunit may run this test on a fresh
+        // pool thread) never ticks. The window is closed after 10 s at the latest.
+        using (Form form = new Form())
+        using (new System.Threading.Timer(delegate { form.BeginInvoke(new Action(form.Close)); }, null, 10000, Timeout.Infinite))
         {
-            Application.DoEvents();
-            Thread.Sleep(50);
+            form.Load += delegate { repair.RunScanPstChecks(); };
+            repair.ScanCompletedEvent += delegate { form.Close(); };
+            Application.Run(form);
         }
 
         Assert.True(completed);
