@@ -178,7 +178,7 @@ public class WizardTests : IDisposable
 		using (FormMain form = Open())
 		{
 			ClickLink(Field<RicherTextBox>(Field<Main>(form, "main1"), "labelUpdateText"), "Download Alvavik Lite");
-			Until(() => Log.Contains("http://static.client.updates.example/static/lite/AlvavikSetup.exe"));
+			Until(() => Log.Contains("https://static.client.updates.example/static/lite/AlvavikSetup.exe"));
 		}
 	}
 
@@ -279,7 +279,7 @@ public class WizardTests : IDisposable
 			Click(repair, "buttonContactTechnicalSupport");
 			Until(() => Log.Contains("http://www.updates.example/en/support/contact?from=uninstaller&version=1.0.0.0&"));
 			Click(repair, "buttonDownloadLite");
-			Until(() => Log.Contains("http://static.client.updates.example/static/lite/AlvavikSetup.exe"));
+			Until(() => Log.Contains("https://static.client.updates.example/static/lite/AlvavikSetup.exe"));
 			ClickLink(Field<RicherTextBox>(repair, "linkLabelScanOst"), "More info");
 			Until(() => Log.Contains("http://www.product-support.example/en/support/faq/91"));
 			ClickLink(Field<RicherTextBox>(repair, "linkLabelClearAlvavikDataFiles"), "More info");

@@ -58,8 +58,10 @@ namespace UninstallerWizard
 					= Microsoft.Win32.Registry.CurrentUser;
 				// OpenSubKey returns null if the Layers key is missing, so SetValue then throws
 				// and the error is only logged.
-				rk = rk.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers", true);
-				rk.SetValue(Application.ExecutablePath, "WINXPSP2");
+				using (rk = rk.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers", true))
+				{
+					rk.SetValue(Application.ExecutablePath, "WINXPSP2");
+				}
 			}
 			catch (Exception ex)
 			{

@@ -72,14 +72,16 @@ namespace UninstallerWizard
         {
             try
             {
-                RegistryKey key = FetchCultureKey(true);
-                if(key != null)
+                using (RegistryKey key = FetchCultureKey(true))
                 {
-                    key.DeleteValue(StringCultureKey.RestartCulture.ToString());
-                }
-                else
-                {
-                    AlvavikLogger.Write(Level.Exception, "CultureKey is null.  Cannot delete.");
+                    if(key != null)
+                    {
+                        key.DeleteValue(StringCultureKey.RestartCulture.ToString());
+                    }
+                    else
+                    {
+                        AlvavikLogger.Write(Level.Exception, "CultureKey is null.  Cannot delete.");
+                    }
                 }
             }
             catch(ArgumentException e)
@@ -102,7 +104,7 @@ namespace UninstallerWizard
 
         /// <summary>
         /// Only opens the subkey, never creates it, so it returns null when Software\Alvavik does
-        /// not exist. The key is not disposed by callers.
+        /// not exist. Callers dispose the key.
         /// </summary>
         static private RegistryKey FetchCultureKey(bool writable)
         {
@@ -146,16 +148,18 @@ namespace UninstallerWizard
                 if(string.IsNullOrEmpty(cultureString))
                     return;
 
-                RegistryKey cultureKey = FetchCultureKey(true);
-                if (cultureKey != null)
+                using (RegistryKey cultureKey = FetchCultureKey(true))
                 {
-                    // The value name is the enum member's name, e.g. "RestartCulture" or
-                    // "Culture", stored as REG_SZ.
-                    cultureKey.SetValue(key.ToString(), cultureString, RegistryValueKind.String);
-                }
-                else
-                {
-                    AlvavikLogger.Write(Level.Exception, "Culture Key is null.  SaveCultureToRegistry");
+                    if (cultureKey != null)
+                    {
+                        // The value name is the enum member's name, e.g. "RestartCulture" or
+                        // "Culture", stored as REG_SZ.
+                        cultureKey.SetValue(key.ToString(), cultureString, RegistryValueKind.String);
+                    }
+                    else
+                    {
+                        AlvavikLogger.Write(Level.Exception, "Culture Key is null.  SaveCultureToRegistry");
+                    }
                 }
             }
             catch (ArgumentNullException e)
@@ -192,21 +196,23 @@ namespace UninstallerWizard
         {
             try
             {
-                RegistryKey cultureKey = FetchCultureKey(false);
-                if (cultureKey == null)
+                using (RegistryKey cultureKey = FetchCultureKey(false))
                 {
-                    AlvavikLogger.Write(Level.Exception, "Culture Key is null.  LoadCultureFromRegistry");
-                    return null;
-                }
+                    if (cultureKey == null)
+                    {
+                        AlvavikLogger.Write(Level.Exception, "Culture Key is null.  LoadCultureFromRegistry");
+                        return null;
+                    }
 
-                object cultureString = cultureKey.GetValue(key.ToString());
-                if(cultureString != null)
-                {
-                    // Non-string registry data is converted with ToString, so a DWORD value would
-                    // come back as its decimal text.
-                    string cultureToReturn = cultureString.ToString();
-                    if(!string.IsNullOrEmpty(cultureToReturn))
-                        return cultureToReturn;
+                    object cultureString = cultureKey.GetValue(key.ToString());
+                    if(cultureString != null)
+                    {
+                        // Non-string registry data is converted with ToString, so a DWORD value would
+                        // come back as its decimal text.
+                        string cultureToReturn = cultureString.ToString();
+                        if(!string.IsNullOrEmpty(cultureToReturn))
+                            return cultureToReturn;
+                    }
                 }
             }
             catch (ArgumentNullException e)

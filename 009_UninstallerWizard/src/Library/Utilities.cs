@@ -125,24 +125,27 @@ namespace UninstallerWizard.Library
                         return true;
                     }
 
-                    if (m_originalVersion.LastIndexOf(".") >= 0)
+                    string originalVersion = m_originalVersion;
+                    string latestVersion = m_latestVersion;
+
+                    if (originalVersion.LastIndexOf(".") >= 0)
                     {
-                        m_originalVersion = m_originalVersion.Substring( m_originalVersion.LastIndexOf(".") + 1 );
+                        originalVersion = originalVersion.Substring( originalVersion.LastIndexOf(".") + 1 );
                     }
 
-                    if (m_latestVersion.LastIndexOf(".") >= 0)
+                    if (latestVersion.LastIndexOf(".") >= 0)
                     {
-                        m_latestVersion = m_latestVersion.Substring( m_latestVersion.LastIndexOf(".") + 1 );
+                        latestVersion = latestVersion.Substring( latestVersion.LastIndexOf(".") + 1 );
                     }
 
                     int orgOrder, latestOrder;
 
-                    if (!Int32.TryParse(m_latestVersion, out latestOrder))
+                    if (!Int32.TryParse(latestVersion, out latestOrder))
                     {
                         return false;
                     }
 
-                    if (!Int32.TryParse(m_originalVersion, out orgOrder))
+                    if (!Int32.TryParse(originalVersion, out orgOrder))
                     {
                         return true;
                     }
@@ -286,7 +289,7 @@ namespace UninstallerWizard.Library
         {
             try
             {
-                string url = "http://static.client.updates.example/static/lite/AlvavikSetup.exe";
+                string url = "https://static.client.updates.example/static/lite/AlvavikSetup.exe";
 
                 OpenWebUrl(url);
             }
@@ -369,15 +372,17 @@ namespace UninstallerWizard.Library
                 Logging.LogException("Unable to open url using Process.Start() - will try again:", win32Exception);
                 try
                 {
-                    Process launchProcess = new System.Diagnostics.Process();
-                    ProcessStartInfo processStartInfo = new ProcessStartInfo("rundll32.exe");
-                    processStartInfo.UseShellExecute = false;
-                    processStartInfo.RedirectStandardOutput = true;
+                    using (Process launchProcess = new System.Diagnostics.Process())
+                    {
+                        ProcessStartInfo processStartInfo = new ProcessStartInfo("rundll32.exe");
+                        processStartInfo.UseShellExecute = false;
+                        processStartInfo.RedirectStandardOutput = true;
 
-                    processStartInfo.Arguments =
-                      string.Format("url.dll ,FileProtocolHandler {0}", url);
-                    launchProcess.StartInfo = processStartInfo;
-                    launchProcess.Start();
+                        processStartInfo.Arguments =
+                          string.Format("url.dll ,FileProtocolHandler {0}", url);
+                        launchProcess.StartInfo = processStartInfo;
+                        launchProcess.Start();
+                    }
                 }
                 catch (Win32Exception win32ExceptionOther)
                 {
@@ -425,24 +430,26 @@ namespace UninstallerWizard.Library
         {
             WebRequest.DefaultWebProxy.Credentials = CredentialCache.DefaultCredentials;
 
-            WebClient webClient = new WebClient();
-            webClient.UseDefaultCredentials = true;
-            webClient.Proxy = WebRequest.DefaultWebProxy;
-
             StringBuilder sb = new StringBuilder();
-            
-            using (Stream stream = webClient.OpenRead(url))
+
+            using (WebClient webClient = new WebClient())
             {
-                StreamReader sr = new StreamReader(stream);
+                webClient.UseDefaultCredentials = true;
+                webClient.Proxy = WebRequest.DefaultWebProxy;
 
-                String line;
-                while ((line = sr.ReadLine()) != null)
+                using (Stream stream = webClient.OpenRead(url))
                 {
-                    sb.AppendLine(line);
-                }
+                    StreamReader sr = new StreamReader(stream);
 
-                stream.Close();
+                    String line;
+                    while ((line = sr.ReadLine()) != null)
+                    {
+                        sb.AppendLine(line);
+                    }
+
+                    stream.Close();
                 }
+            }
 
             return sb.ToString();
         }
@@ -455,7 +462,7 @@ namespace UninstallerWizard.Library
             {
                 outlookVersion =
                         Registry.GetValue(
-                        "HKEY_CLASSES_ROOT\\Outlook.Application\\CurVer", "", null) as string;
+                        "HKEY_CLASSES_ROOT\\Outlook.Application\\CurVer", "", null) as string ?? outlookVersion;
 
                 if (outlookVersion.IndexOf('.') >= 0)
                 {
@@ -488,6 +495,7 @@ namespace UninstallerWizard.Library
 
         private static void InternalCheckForAlvavikUpdate(UpdateAlvavikDelegate callback)
         {
+            UpdateInfo res = null;
             try
             {
                 string installedVersion = GetInstalledAlvavikVersion();
@@ -497,17 +505,14 @@ namespace UninstallerWizard.Library
 
                 string action = ReadWebRequest(url);
 
-                UpdateInfo res = ParseReturnValues(installedVersion, action);
-
-                callback(res);
-
+                res = ParseReturnValues(installedVersion, action);
             }
             catch (Exception e)
             {
                 Logging.LogException("Exception while trying to get Alvavik update", e);
-
-                callback(null);
             }
+
+            callback(res);
         }
 
         private static void InternalNotifyAlvavikDisabled()
