@@ -83,6 +83,14 @@ public class DataTests : IDisposable
     }
 
     [Fact]
+    public void AMissingIndexDatabaseFailsTheReportAndIsNotCreated()
+    {
+        File.Delete(Path.Combine(m_userDir, "ind.da"));
+        Assert.DoesNotContain("Successfully opened and closed ind.da", new SqliteTest(null).DoTest());
+        Assert.False(File.Exists(Path.Combine(m_userDir, "ind.da")));
+    }
+
+    [Fact]
     public void WithoutADataFolderTheJobsFailAndCreateNoDatabase()
     {
         File.Delete(Path.Combine(m_userDir, "set.da"));

@@ -29,7 +29,7 @@ namespace InspectorX
         }
         else
         {
-          m_currentSearchPosition = richTextBoxReport.SelectionStart + 1;
+          m_currentSearchPosition = Math.Min( richTextBoxReport.SelectionStart + 1, richTextBoxReport.TextLength );
         }
 
         RichTextBoxFinds rtbFlags = RichTextBoxFinds.None;

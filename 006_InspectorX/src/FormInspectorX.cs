@@ -272,7 +272,7 @@ namespace InspectorX
 
                 using (System.Diagnostics.Process mailProcess = new System.Diagnostics.Process())
                 {
-                    mailProcess.StartInfo.FileName = "mailto:missing@helpdesk.example&subject=Diagnostic Report&body=Please paste report here by pressing Ctrl-V.";
+                    mailProcess.StartInfo.FileName = "mailto:missing@helpdesk.example?subject=Diagnostic Report&body=Please paste report here by pressing Ctrl-V.";
                     mailProcess.Start();
                 }
             }
@@ -378,19 +378,24 @@ namespace InspectorX
                     {
                         // leaveOpen is false; myStream is closed directly once the text has been
                         // read.
-                        GZipStream gzipStream = new GZipStream(myStream, CompressionMode.Decompress, false);
-                        byte[] bytes = new byte[4096];
-                        int numRead;
-                        System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
-                        // Reads 4096-byte chunks until Read returns 0 at the end of the compressed
-                        // data.
-                        while ((numRead = gzipStream.Read(bytes, 0, bytes.Length)) > 0)
+                        using (GZipStream gzipStream = new GZipStream(myStream, CompressionMode.Decompress, false))
                         {
-                            stringBuilder.Append(System.Text.Encoding.UTF8.GetString(bytes, 0, numRead));
+                            byte[] bytes = new byte[4096];
+                            int numRead;
+                            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
+                            // One decoder for all chunks keeps a character that spans two chunks whole.
+                            System.Text.Decoder decoder = System.Text.Encoding.UTF8.GetDecoder();
+                            char[] chars = new char[System.Text.Encoding.UTF8.GetMaxCharCount(bytes.Length)];
+                            // Reads 4096-byte chunks until Read returns 0 at the end of the compressed
+                            // data.
+                            while ((numRead = gzipStream.Read(bytes, 0, bytes.Length)) > 0)
+                            {
+                                stringBuilder.Append(chars, 0, decoder.GetChars(bytes, 0, numRead, chars, 0));
+                            }
+                            SetReportText(stringBuilder.ToString());
+                            myStream.Flush();
+                            myStream.Close();
                         }
-                        SetReportText(stringBuilder.ToString());
-                        myStream.Flush();
-                        myStream.Close();
                     }
                 }
             }

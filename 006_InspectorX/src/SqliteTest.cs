@@ -138,7 +138,7 @@ namespace InspectorX.Model
 
     private string GetConnectionString( string fullPath )
     {
-      return @"Data Source=" + fullPath + ";Pooling=True";
+      return @"Data Source=" + fullPath + ";Pooling=True;FailIfMissing=True";
     }
 
     private void TryToOpenDatabase( string fileBaseName )
@@ -149,9 +149,11 @@ namespace InspectorX.Model
       AddLineToReport( String.Format( "Full path is {0}", fullPath ) );
       string connectionString = GetConnectionString( fullPath );
       AddLineToReport( String.Format( "Connection String is {0}", connectionString ) );
-      SQLiteConnection connection = new SQLiteConnection( connectionString );
-      connection.Open();
-      connection.Close();
+      using ( SQLiteConnection connection = new SQLiteConnection( connectionString ) )
+      {
+        connection.Open();
+        connection.Close();
+      }
       AddLineToReport( String.Format( "Successfully opened and closed {0}", fileBaseName ) );
     }
 

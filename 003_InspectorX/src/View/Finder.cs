@@ -33,8 +33,8 @@ namespace InspectorX.View
                 }
                 else
                 {
-                    m_currentSearchPosition =
-                        richTextBoxReport.SelectionStart + 1;
+                    m_currentSearchPosition = Math.Min(
+                        richTextBoxReport.SelectionStart + 1, richTextBoxReport.TextLength);
                 }
                 RichTextBoxFinds flags = RichTextBoxFinds.None;
 
