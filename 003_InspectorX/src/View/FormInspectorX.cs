@@ -170,7 +170,7 @@ namespace InspectorX.View
             this.Invoke(new MethodInvoker(
                 delegate()
                 {
-                    progressBarReport.Visible = true;
+                    progressBarReport.Visible = false;
                     buttonSaveLogZip.Enabled = true;
                     buttonSave.Enabled = true;
                     saveToolStripMenuItem.Enabled = true;
@@ -532,8 +532,9 @@ namespace InspectorX.View
                 // that name instead of asking again.
                 FallBackToOldGzippingOfReport(savedFilePath);
                 // The fallback wrote its .gz under a changed extension, so this removes only the
-                // partial .zip and leaves the fallback file in place.
-                if (File.Exists(savedFilePath))
+                // partial .zip and leaves the fallback file in place; any other name holds the
+                // fallback's gzip itself and stays.
+                if (File.Exists(savedFilePath) && savedFilePath.EndsWith(k_zipExtension))
                 {
                     File.Delete(savedFilePath);
                 }
@@ -597,51 +598,56 @@ namespace InspectorX.View
 
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    Stream stream;
-                    if ((stream = openFileDialog1.OpenFile()) != null)
+                    using (Stream stream = openFileDialog1.OpenFile())
                     {
-                        Stream inputStream = null;
-                        ZipFile zipFile = null;
-                        // These extension tests are case-sensitive, culture-aware EndsWith calls.
-                        // A file named "report.ZIP" matches neither branch, nothing is read, and
-                        // the current text stays. Any other extension also leaves the text as it
-                        // is.
-                        if (openFileDialog1.FileName.EndsWith(k_gzipExtension))
+                        if (stream != null)
                         {
-                            inputStream = new GZipStream(stream, CompressionMode.Decompress, false);
-                        }
-                        else if (openFileDialog1.FileName.EndsWith(k_zipExtension))
-                        {
-                            zipFile = new ZipFile(stream);
-                            // Every entry is scanned, and if several share the report name the
-                            // last one is read. An archive without that entry leaves the text
-                            // unchanged.
-                            foreach (ZipEntry entry in zipFile)
+                            Stream inputStream = null;
+                            ZipFile zipFile = null;
+                            // These extension tests are case-sensitive, culture-aware EndsWith calls.
+                            // A file named "report.ZIP" matches neither branch, nothing is read, and
+                            // the current text stays. Any other extension also leaves the text as it
+                            // is.
+                            if (openFileDialog1.FileName.EndsWith(k_gzipExtension))
                             {
-                                string fileName = entry.Name;
-                                if (fileName == k_defaultReportFile)
+                                inputStream = new GZipStream(stream, CompressionMode.Decompress, false);
+                            }
+                            else if (openFileDialog1.FileName.EndsWith(k_zipExtension))
+                            {
+                                zipFile = new ZipFile(stream);
+                                // Every entry is scanned, and if several share the report name the
+                                // last one is read. An archive without that entry leaves the text
+                                // unchanged.
+                                foreach (ZipEntry entry in zipFile)
                                 {
-                                    inputStream = zipFile.GetInputStream(entry);
+                                    string fileName = entry.Name;
+                                    if (fileName == k_defaultReportFile)
+                                    {
+                                        inputStream = zipFile.GetInputStream(entry);
+                                    }
                                 }
                             }
-                        }
-                        if (inputStream != null)
-                        {
-                            byte[] bytes = new byte[4096];
-                            StringBuilder LogMessage = new StringBuilder();
-                            int count;
-                            while ((count = inputStream.Read(bytes, 0, bytes.Length)) > 0)
+                            if (inputStream != null)
                             {
-                                // Decoded as UTF-8, the encoding used when the report is saved.
-                                LogMessage.Append(System.Text.Encoding.UTF8.GetString(bytes, 0, count));
+                                byte[] bytes = new byte[4096];
+                                StringBuilder LogMessage = new StringBuilder();
+                                int count;
+                                // Decoded as UTF-8, the encoding used when the report is saved; one
+                                // decoder for all chunks keeps a character that spans two chunks whole.
+                                Decoder decoder = Encoding.UTF8.GetDecoder();
+                                char[] chars = new char[Encoding.UTF8.GetMaxCharCount(bytes.Length)];
+                                while ((count = inputStream.Read(bytes, 0, bytes.Length)) > 0)
+                                {
+                                    LogMessage.Append(chars, 0, decoder.GetChars(bytes, 0, count, chars, 0));
+                                }
+                                SetReportText(LogMessage.ToString());
                             }
-                            SetReportText(LogMessage.ToString());
-                        }
-                        stream.Flush();
-                        stream.Close();
-                        if (zipFile != null)
-                        {
-                            zipFile.Close();
+                            stream.Flush();
+                            stream.Close();
+                            if (zipFile != null)
+                            {
+                                zipFile.Close();
+                            }
                         }
                     }
                 }
@@ -656,18 +662,22 @@ namespace InspectorX.View
         {
             StringBuilder LogMessage = new StringBuilder();
 
-            FileStream fileStream = new FileStream(filename, FileMode.Open);
-            if (fileStream != null)
+            using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
-                GZipStream InputUnzipStream = new GZipStream(fileStream, CompressionMode.Decompress, false);
-                byte[] bytes = new byte[4096];
-                int count;
-                while ((count = InputUnzipStream.Read(bytes, 0, bytes.Length)) > 0)
+                if (fileStream != null)
                 {
-                    LogMessage.Append(System.Text.Encoding.UTF8.GetString(bytes, 0, count));
+                    GZipStream InputUnzipStream = new GZipStream(fileStream, CompressionMode.Decompress, false);
+                    byte[] bytes = new byte[4096];
+                    int count;
+                    Decoder decoder = Encoding.UTF8.GetDecoder();
+                    char[] chars = new char[Encoding.UTF8.GetMaxCharCount(bytes.Length)];
+                    while ((count = InputUnzipStream.Read(bytes, 0, bytes.Length)) > 0)
+                    {
+                        LogMessage.Append(chars, 0, decoder.GetChars(bytes, 0, count, chars, 0));
+                    }
+                    fileStream.Flush();
+                    fileStream.Close();
                 }
-                fileStream.Flush();
-                fileStream.Close();
             }
             return LogMessage.ToString();
         }
@@ -678,36 +688,40 @@ namespace InspectorX.View
         /// </summary>
         private string ReadZipFile(string filename)
         {
-            FileStream fileStream = new FileStream(filename, FileMode.Open);
             StringBuilder LogMessage = new StringBuilder();
             ZipFile zipFile = null;
-            if (fileStream != null)
+            using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
-                zipFile = new ZipFile(fileStream);
-                Stream inputStream = null;
-                foreach (ZipEntry entry in zipFile)
+                if (fileStream != null)
                 {
-                    string fileName = entry.Name;
-                    if (fileName == k_defaultReportFile)
+                    zipFile = new ZipFile(fileStream);
+                    Stream inputStream = null;
+                    foreach (ZipEntry entry in zipFile)
                     {
-                        inputStream = zipFile.GetInputStream(entry);
+                        string fileName = entry.Name;
+                        if (fileName == k_defaultReportFile)
+                        {
+                            inputStream = zipFile.GetInputStream(entry);
+                        }
                     }
-                }
-                if (inputStream != null)
-                {
-                    byte[] bytes = new byte[4096];
-                    int count;
-                    while ((count = inputStream.Read(bytes, 0, bytes.Length)) > 0)
+                    if (inputStream != null)
                     {
-                        LogMessage.Append(System.Text.Encoding.UTF8.GetString(bytes, 0, count));
+                        byte[] bytes = new byte[4096];
+                        int count;
+                        Decoder decoder = Encoding.UTF8.GetDecoder();
+                        char[] chars = new char[Encoding.UTF8.GetMaxCharCount(bytes.Length)];
+                        while ((count = inputStream.Read(bytes, 0, bytes.Length)) > 0)
+                        {
+                            LogMessage.Append(chars, 0, decoder.GetChars(bytes, 0, count, chars, 0));
+                        }
                     }
-                }
-                SetReportText(LogMessage.ToString());
-                fileStream.Flush();
-                fileStream.Close();
-                if (zipFile != null)
-                {
-                    zipFile.Close();
+                    SetReportText(LogMessage.ToString());
+                    fileStream.Flush();
+                    fileStream.Close();
+                    if (zipFile != null)
+                    {
+                        zipFile.Close();
+                    }
                 }
             }
            

@@ -75,8 +75,9 @@ namespace InspectorX.View
 					listBoxOutlookDataFiles.DataSource = stores;
 					listBoxOutlookDataFiles.DisplayMember = "Filename";
 					// Selecting the first file raises the data file handler, which sets the scan
-					// buttons for it.
-					listBoxOutlookDataFiles.SelectedIndex = 0;
+					// buttons for it. A profile without data files leaves the empty list unselected.
+					if (stores.Count > 0)
+						listBoxOutlookDataFiles.SelectedIndex = 0;
                 }
                 // clear the item list if user switch the profile.
                 else
