@@ -226,10 +226,10 @@ namespace SelleTra {
 					using (Microsoft.Win32.RegistryKey userRegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(k_registryPathSettings, writable: false)) {
 						if (userRegKey == null)
 							return null;
-						return userRegKey.GetValue(settingName, null) as string;
+						return userRegKey.GetValue(settingName, null)?.ToString();
 					}
 				} else {
-					return machineRegKey.GetValue(settingName, null) as string;
+					return machineRegKey.GetValue(settingName, null)?.ToString();
 				}
 			}
 		}

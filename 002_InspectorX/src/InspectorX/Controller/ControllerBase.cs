@@ -135,16 +135,16 @@ namespace InspectorX.Controller
 		/// <param name="e"></param>
 		private static void BackgroundWorker(object sender, DoWorkEventArgs e)
 		{
-			// Exceptions from the work are swallowed here. No completion handler is attached, so
-			// they never reach the caller.
+			// The work reports its own failures and finishes; anything that still escapes it is
+			// shown to the user.
 			try
 			{
 				Delegate func = (Delegate) e.Argument;
 				func.DynamicInvoke();
 			}
-			catch
+			catch (Exception ex)
 			{
-				// Just die
+				MessageBox.Show(ex.ToString());
 			}
 		}
 

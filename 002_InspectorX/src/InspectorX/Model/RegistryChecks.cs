@@ -717,9 +717,8 @@ namespace InspectorX.Model
             string outlookPstKeyPath = string.Format(@"Software\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles\{0}\{1}", profileName, pstGuid);
             using (RegistryKey pstKeyName = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
             {
-                // pstKeyName is used without a null check. A missing key throws
-                // NullReferenceException, which only the caller's catch handles.
-                byte[] pstIdHex = (byte[])pstKeyName.GetValue("01023d00");
+                // A store ID without its subkey gives no location, so the caller skips it.
+                byte[] pstIdHex = pstKeyName == null ? null : (byte[])pstKeyName.GetValue("01023d00");
                 if (pstIdHex != null)
                 {
                     string pstLocationGuid = this.ReadHexString(pstIdHex);
