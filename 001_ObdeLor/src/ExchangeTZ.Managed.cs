@@ -144,9 +144,9 @@ namespace ObdeLor
 
 					System.DateTime dayOfThePeriod = consecutiveDays.AddDays((tzDate->wDay - 1) * 7);
 
-					// A fifth weekday that falls in the next month is pulled back one week, so a
-					// wDay of 5 acts as "last".
-					if (dayOfThePeriod.Month > tzDate->wMonth)
+					// A fifth weekday that falls in the next month (January after December) is
+					// pulled back one week, so a wDay of 5 acts as "last".
+					if (dayOfThePeriod.Month != tzDate->wMonth)
 						dayOfThePeriod = dayOfThePeriod.AddDays(-7);
 
 					// The time of day is added as minutes from midnight, so 2:30 adds 150.

@@ -177,6 +177,10 @@ namespace GetXIID
 					{
 						return -250;
 					}
+					finally
+					{
+						subkey.Close();
+					}
 				}
 
 			}
