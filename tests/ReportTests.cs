@@ -79,13 +79,13 @@ public class ReportTests : IDisposable
     }
 
     [Fact]
-    public void FullReportAddsTheSelraRelChecks()
+    public void FullReportAddsTheRedemptionChecks()
     {
         var report = new Report();
         string text = Run(report, () => report.GenerateReport(true));
 
-        Assert.Contains("SelraRel", GoToMenu(text));
-        Assert.Contains("Couldn't find registry key HKCR SelraRel.RDOSession\\Clsid", text);
+        Assert.Contains("Redemption", GoToMenu(text));
+        Assert.Contains("Couldn't find registry key HKCR Redemption.RDOSession\\Clsid", text);
     }
 
     // The OUTLOOK stand-in in stubs/, found from this file's own place in the tree.

@@ -22,7 +22,7 @@ namespace InspectorX
     int? m_positionAlvavikDataFiles = null;
     int? m_positionAlvavikMainConnectorShim = null;
     int? m_positionOtherRedemptions = null;
-    int? m_positionSelraRel = null;
+    int? m_positionRedemption = null;
     int? m_positionSqlite = null;
     int? m_positionInstalledSoftware = null;
     int? m_positionEventLogs = null;
@@ -78,7 +78,7 @@ namespace InspectorX
       SearchForSection( @"^Alvavik Data Files", ref m_positionAlvavikDataFiles, ref currentPosition );
       SearchForSection( @"^Checking AlvavikMainConnectorShim in Registry", ref m_positionAlvavikMainConnectorShim, ref currentPosition );
       SearchForSection( @"^Checking for other Redemptions in Registry", ref m_positionOtherRedemptions, ref currentPosition );
-      SearchForSection( @"^Checking SelraRel in Registry", ref m_positionSelraRel, ref currentPosition );
+      SearchForSection( @"^Checking Redemption in Registry", ref m_positionRedemption, ref currentPosition );
       SearchForSection( @"^Sqlite", ref m_positionSqlite, ref currentPosition );
       SearchForSection( @"^Installed Software \(shows software installed via Windows Installer", ref m_positionInstalledSoftware, ref currentPosition );
       // Event Logs is searched on a copy of the position. The Alvavik Log Files search then
@@ -112,7 +112,7 @@ namespace InspectorX
       AddSingleMenu( menuCollection, "Alvavik Data Files", m_positionAlvavikDataFiles );
       AddSingleMenu( menuCollection, "AlvavikMainConnectorShim", m_positionAlvavikMainConnectorShim );
       AddSingleMenu( menuCollection, "Check for Other Redemptions", m_positionOtherRedemptions );
-      AddSingleMenu( menuCollection, "SelraRel", m_positionSelraRel );
+      AddSingleMenu( menuCollection, "Redemption", m_positionRedemption );
       AddSingleMenu( menuCollection, "User Settings", m_positionSqlite );
       AddSingleMenu( menuCollection, "Installed Software", m_positionInstalledSoftware );
       AddSingleMenu( menuCollection, "Event Logs", m_positionEventLogs );

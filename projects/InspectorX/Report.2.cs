@@ -15,7 +15,7 @@ namespace InspectorX
 		/// Each check is a separate call, so one missing or differing entry does not stop the
 		/// checks that follow unless a call throws.
 		/// </summary>
-		private void CheckSelraRelInRegistry()
+		private void CheckRedemptionInRegistry()
 		{
 			// The whole sequence shares one try block. An exception from any single check skips
 			// every check after it, and the report then shows the generic error below instead of
@@ -24,9 +24,9 @@ namespace InspectorX
 			{
 				// This heading goes into the report before any check runs, so every line written
 				// by the checks falls under it.
-				AddLineToReport("Checking SelraRel in Registry");
+				AddLineToReport("Checking Redemption in Registry");
 
-				//check the SelraRel
+				//check the Redemption
 				//		HKEY_CLASSES_ROOT\TypeLib\{2D5E2D34-BED5-4B9F-9793-A31E26E6806E}\4.6
 				CheckRegistryStringValue("HKCR", @"TypeLib\{2D5E2D34-BED5-4B9F-9793-A31E26E6806E}\4.6", "", "Redemption Outlook Library. Version 4.5", false);
 				// The type library keys all sit under version 4.6. Every Interface entry below
@@ -1014,106 +1014,106 @@ namespace InspectorX
 				// Every class expects the Apartment threading model except the session class
 				// further down, which expects Both.
 				CheckRegistryStringValue("HKCR", @"CLSID\{CE81881F-10FB-4532-968C-0D3AD68DFEC9}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeInspector", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeInspector", "", "", false);
 				// The Clsid under the program ID must equal the GUID of the CLSID key checked just
 				// above.
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeInspector\Clsid", "", "{CE81881F-10FB-4532-968C-0D3AD68DFEC9}", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeInspector\Clsid", "", "{CE81881F-10FB-4532-968C-0D3AD68DFEC9}", false);
 				// The ProgID under the CLSID must match the program ID name checked two lines
 				// above, which closes the two-way link.
-				CheckRegistryStringValue("HKCR", @"CLSID\{CE81881F-10FB-4532-968C-0D3AD68DFEC9}\ProgID", "", "SelraRel.SafeInspector", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{CE81881F-10FB-4532-968C-0D3AD68DFEC9}\ProgID", "", "Redemption.SafeInspector", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.MAPITable", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.MAPITable\Clsid", "", "{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\ProgID", "", "SelraRel.MAPITable", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.MAPITable", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.MAPITable\Clsid", "", "{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\ProgID", "", "Redemption.MAPITable", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.AddressLists", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.AddressLists\Clsid", "", "{D75B9F8C-1BD5-497D-8157-07E10ACD1045}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\ProgID", "", "SelraRel.AddressLists", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.AddressLists", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.AddressLists\Clsid", "", "{D75B9F8C-1BD5-497D-8157-07E10ACD1045}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\ProgID", "", "Redemption.AddressLists", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeDistList", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeDistList\Clsid", "", "{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\ProgID", "", "SelraRel.SafeDistList", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeDistList", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeDistList\Clsid", "", "{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\ProgID", "", "Redemption.SafeDistList", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeCurrentUser", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeCurrentUser\Clsid", "", "{BA261378-213D-4102-B3D7-08F5FA6E73D4}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\ProgID", "", "SelraRel.SafeCurrentUser", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeCurrentUser", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeCurrentUser\Clsid", "", "{BA261378-213D-4102-B3D7-08F5FA6E73D4}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\ProgID", "", "Redemption.SafeCurrentUser", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.MAPIFolder", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.MAPIFolder\Clsid", "", "{3A3717CF-72D5-4319-B18C-E70C24DB2221}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\ProgID", "", "SelraRel.MAPIFolder", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.MAPIFolder", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.MAPIFolder\Clsid", "", "{3A3717CF-72D5-4319-B18C-E70C24DB2221}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\ProgID", "", "Redemption.MAPIFolder", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeReportItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeReportItem\Clsid", "", "{C73A4F62-F47A-4618-BD69-9AB6A807C064}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\ProgID", "", "SelraRel.SafeReportItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeReportItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeReportItem\Clsid", "", "{C73A4F62-F47A-4618-BD69-9AB6A807C064}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\ProgID", "", "Redemption.SafeReportItem", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafePostItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafePostItem\Clsid", "", "{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\ProgID", "", "SelraRel.SafePostItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafePostItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafePostItem\Clsid", "", "{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\ProgID", "", "Redemption.SafePostItem", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeMeetingItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeMeetingItem\Clsid", "", "{2F9A1464-C483-4FEC-94DF-2406625C6754}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\ProgID", "", "SelraRel.SafeMeetingItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeMeetingItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeMeetingItem\Clsid", "", "{2F9A1464-C483-4FEC-94DF-2406625C6754}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\ProgID", "", "Redemption.SafeMeetingItem", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeJournalItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeJournalItem\Clsid", "", "{54414792-7925-4781-884A-26DC3A764FEF}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\ProgID", "", "SelraRel.SafeJournalItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeJournalItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeJournalItem\Clsid", "", "{54414792-7925-4781-884A-26DC3A764FEF}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\ProgID", "", "Redemption.SafeJournalItem", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeTaskItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeTaskItem\Clsid", "", "{C43D2543-BCBE-4CF8-9433-BC5116F1415A}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\ProgID", "", "SelraRel.SafeTaskItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeTaskItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeTaskItem\Clsid", "", "{C43D2543-BCBE-4CF8-9433-BC5116F1415A}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\ProgID", "", "Redemption.SafeTaskItem", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeAppointmentItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeAppointmentItem\Clsid", "", "{598AA168-6E65-4E38-B369-7046613DFD28}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\ProgID", "", "SelraRel.SafeAppointmentItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeAppointmentItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeAppointmentItem\Clsid", "", "{598AA168-6E65-4E38-B369-7046613DFD28}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\ProgID", "", "Redemption.SafeAppointmentItem", false);
 
 				// This class is the only one in the group that expects descriptive text as the
 				// CLSID default value. Its neighbours pass a different expected value.
 				CheckRegistryStringValue("HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}", "", "Safe Replica of the Outlook's MailItem", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeMailItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeMailItem\Clsid", "", "{6008D7AD-43B2-4613-9A8E-3A749C530419}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\ProgID", "", "SelraRel.SafeMailItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeMailItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeMailItem\Clsid", "", "{6008D7AD-43B2-4613-9A8E-3A749C530419}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\ProgID", "", "Redemption.SafeMailItem", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeContactItem", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.SafeContactItem\Clsid", "", "{5C7FEC6E-7766-4EAF-9452-77107F9279AD}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\ProgID", "", "SelraRel.SafeContactItem", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeContactItem", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.SafeContactItem\Clsid", "", "{5C7FEC6E-7766-4EAF-9452-77107F9279AD}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\ProgID", "", "Redemption.SafeContactItem", false);
 
 				// The long description is compared as a whole, so any change to its wording in the
 				// registry shows up as a difference.
@@ -1122,16 +1122,16 @@ namespace InspectorX
 				// This session class is the one class that expects the Both threading model, not
 				// Apartment.
 				CheckRegistryStringValue("HKCR", @"CLSID\{F9D243B2-CCFA-4481-A2E0-F965760DE290}\InprocServer32", "ThreadingModel", "Both", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.RDOSession", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.RDOSession\Clsid", "", "{F9D243B2-CCFA-4481-A2E0-F965760DE290}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{F9D243B2-CCFA-4481-A2E0-F965760DE290}\ProgID", "", "SelraRel.RDOSession", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.RDOSession", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.RDOSession\Clsid", "", "{F9D243B2-CCFA-4481-A2E0-F965760DE290}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{F9D243B2-CCFA-4481-A2E0-F965760DE290}\ProgID", "", "Redemption.RDOSession", false);
 
 				CheckRegistryStringValue("HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}", "", "", false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\InprocServer32", "", null, false);
 				CheckRegistryStringValue("HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\InprocServer32", "ThreadingModel", "Apartment", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.MAPIUtils", "", "", false);
-				CheckRegistryStringValue("HKCR", @"SelraRel.MAPIUtils\Clsid", "", "{7960F1A7-AE50-4666-B4DB-1E4F969404A3}", false);
-				CheckRegistryStringValue("HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\ProgID", "", "SelraRel.MAPIUtils", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.MAPIUtils", "", "", false);
+				CheckRegistryStringValue("HKCR", @"Redemption.MAPIUtils\Clsid", "", "{7960F1A7-AE50-4666-B4DB-1E4F969404A3}", false);
+				CheckRegistryStringValue("HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\ProgID", "", "Redemption.MAPIUtils", false);
 
 				// This is the only check outside HKCR. It reads a named value under the
 				// machine-wide Exchange client extensions key, and the expected text is compared

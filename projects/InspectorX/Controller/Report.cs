@@ -72,7 +72,7 @@ namespace InspectorX.Controller
 					sections.Add(delegate()
 					{
 						ControllerBase buffer = new ControllerBase();
-						new RegistryChecks(buffer).CheckSelraRelInRegistry();
+						new RegistryChecks(buffer).CheckRedemptionInRegistry();
 						m_report.Append(buffer.ToString());
 					});
 				}

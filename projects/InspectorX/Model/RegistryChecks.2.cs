@@ -22,13 +22,13 @@ namespace InspectorX.Model {
         /// an exception from any call skips every check after it. The order therefore decides which
         /// checks still run when one of them throws.
         /// </summary>
-        internal void CheckSelraRelInRegistry() {
+        internal void CheckRedemptionInRegistry() {
             try {
                 // This header goes out before any check, so the report shows where this section
                 // begins even if the very first check throws.
-                AddLineToReport("Checking SelraRel in Registry");
+                AddLineToReport("Checking Redemption in Registry");
 
-                //SelraRel Registry Check
+                //Redemption Registry Check
 
                 CheckRegistryStringValue(@"HKCR", @"TypeLib\{2D5E2D34-BED5-4B9F-9793-A31E26E6806E}\4.6", string.Empty, @"Redemption Outlook Library. Version 4.5", false);
                 
@@ -1670,16 +1670,16 @@ namespace InspectorX.Model {
 
                 // The ProgID key's own default value is expected to be an empty string, the same
                 // as for every other ProgID checked below.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeInspector", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeInspector", string.Empty, @"", false);
                 
                 // ProgID\Clsid and CLSID\ProgID must name each other. Changing the GUID or the
                 // ProgID of a class means editing both this line and the next one, along with the
                 // CLSID paths above.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeInspector\Clsid", string.Empty, @"{CE81881F-10FB-4532-968C-0D3AD68DFEC9}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeInspector\Clsid", string.Empty, @"{CE81881F-10FB-4532-968C-0D3AD68DFEC9}", false);
                 
                 // This is the reverse of the link checked just above: the CLSID points back to the
-                // ProgID SelraRel.SafeInspector.
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{CE81881F-10FB-4532-968C-0D3AD68DFEC9}\ProgID", string.Empty, @"SelraRel.SafeInspector", false);
+                // ProgID Redemption.SafeInspector.
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{CE81881F-10FB-4532-968C-0D3AD68DFEC9}\ProgID", string.Empty, @"Redemption.SafeInspector", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}", string.Empty, @"", false);
                 
@@ -1687,13 +1687,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.MAPITable", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.MAPITable", string.Empty, @"", false);
                 
-                // SelraRel.MAPITable must resolve to {ACA0F9EA-...}, the CLSID whose keys were
+                // Redemption.MAPITable must resolve to {ACA0F9EA-...}, the CLSID whose keys were
                 // checked just above and whose ProgID value is checked next.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.MAPITable\Clsid", string.Empty, @"{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.MAPITable\Clsid", string.Empty, @"{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\ProgID", string.Empty, @"SelraRel.MAPITable", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{ACA0F9EA-2DFE-44EA-AEBA-3886248995DA}\ProgID", string.Empty, @"Redemption.MAPITable", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}", string.Empty, @"", false);
                 
@@ -1701,13 +1701,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.AddressLists", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.AddressLists", string.Empty, @"", false);
 
-                // SelraRel.AddressLists must resolve to {D75B9F8C-...}, and that CLSID's ProgID
+                // Redemption.AddressLists must resolve to {D75B9F8C-...}, and that CLSID's ProgID
                 // value must name it back.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.AddressLists\Clsid", string.Empty, @"{D75B9F8C-1BD5-497D-8157-07E10ACD1045}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.AddressLists\Clsid", string.Empty, @"{D75B9F8C-1BD5-497D-8157-07E10ACD1045}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\ProgID", string.Empty, @"SelraRel.AddressLists", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{D75B9F8C-1BD5-497D-8157-07E10ACD1045}\ProgID", string.Empty, @"Redemption.AddressLists", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}", string.Empty, @"", false);
                 
@@ -1715,13 +1715,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeDistList", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeDistList", string.Empty, @"", false);
                 
-                // SelraRel.SafeDistList must resolve to {6A9F8AD1-...}, and the ProgID check
+                // Redemption.SafeDistList must resolve to {6A9F8AD1-...}, and the ProgID check
                 // that follows must name it back.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeDistList\Clsid", string.Empty, @"{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeDistList\Clsid", string.Empty, @"{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\ProgID", string.Empty, @"SelraRel.SafeDistList", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{6A9F8AD1-7549-4D3E-B42C-0236887C6D97}\ProgID", string.Empty, @"Redemption.SafeDistList", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}", string.Empty, @"", false);
                 
@@ -1729,13 +1729,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeCurrentUser", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeCurrentUser", string.Empty, @"", false);
                 
-                // SelraRel.SafeCurrentUser must resolve to {BA261378-...}, and the reverse
+                // Redemption.SafeCurrentUser must resolve to {BA261378-...}, and the reverse
                 // ProgID check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeCurrentUser\Clsid", string.Empty, @"{BA261378-213D-4102-B3D7-08F5FA6E73D4}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeCurrentUser\Clsid", string.Empty, @"{BA261378-213D-4102-B3D7-08F5FA6E73D4}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\ProgID", string.Empty, @"SelraRel.SafeCurrentUser", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{BA261378-213D-4102-B3D7-08F5FA6E73D4}\ProgID", string.Empty, @"Redemption.SafeCurrentUser", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}", string.Empty, @"", false);
                 
@@ -1743,13 +1743,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.MAPIFolder", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.MAPIFolder", string.Empty, @"", false);
                 
-                // SelraRel.MAPIFolder must resolve to {3A3717CF-...}, and the reverse ProgID
+                // Redemption.MAPIFolder must resolve to {3A3717CF-...}, and the reverse ProgID
                 // check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.MAPIFolder\Clsid", string.Empty, @"{3A3717CF-72D5-4319-B18C-E70C24DB2221}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.MAPIFolder\Clsid", string.Empty, @"{3A3717CF-72D5-4319-B18C-E70C24DB2221}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\ProgID", string.Empty, @"SelraRel.MAPIFolder", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{3A3717CF-72D5-4319-B18C-E70C24DB2221}\ProgID", string.Empty, @"Redemption.MAPIFolder", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}", string.Empty, @"", false);
                 
@@ -1757,13 +1757,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeReportItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeReportItem", string.Empty, @"", false);
                 
-                // SelraRel.SafeReportItem must resolve to {C73A4F62-...}, and the reverse
+                // Redemption.SafeReportItem must resolve to {C73A4F62-...}, and the reverse
                 // ProgID check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeReportItem\Clsid", string.Empty, @"{C73A4F62-F47A-4618-BD69-9AB6A807C064}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeReportItem\Clsid", string.Empty, @"{C73A4F62-F47A-4618-BD69-9AB6A807C064}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\ProgID", string.Empty, @"SelraRel.SafeReportItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{C73A4F62-F47A-4618-BD69-9AB6A807C064}\ProgID", string.Empty, @"Redemption.SafeReportItem", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}", string.Empty, @"", false);
                 
@@ -1771,13 +1771,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafePostItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafePostItem", string.Empty, @"", false);
                 
-                // SelraRel.SafePostItem must resolve to {AD1BCB76-...}, and the reverse ProgID
+                // Redemption.SafePostItem must resolve to {AD1BCB76-...}, and the reverse ProgID
                 // check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafePostItem\Clsid", string.Empty, @"{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafePostItem\Clsid", string.Empty, @"{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\ProgID", string.Empty, @"SelraRel.SafePostItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{AD1BCB76-A6F7-43D1-9F21-93E024333A6D}\ProgID", string.Empty, @"Redemption.SafePostItem", false);
 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}", string.Empty, @"", false);
                 
@@ -1785,13 +1785,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeMeetingItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeMeetingItem", string.Empty, @"", false);
 
-                // SelraRel.SafeMeetingItem must resolve to {2F9A1464-...}, and the reverse
+                // Redemption.SafeMeetingItem must resolve to {2F9A1464-...}, and the reverse
                 // ProgID check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeMeetingItem\Clsid", string.Empty, @"{2F9A1464-C483-4FEC-94DF-2406625C6754}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeMeetingItem\Clsid", string.Empty, @"{2F9A1464-C483-4FEC-94DF-2406625C6754}", false);
 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\ProgID", string.Empty, @"SelraRel.SafeMeetingItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{2F9A1464-C483-4FEC-94DF-2406625C6754}\ProgID", string.Empty, @"Redemption.SafeMeetingItem", false);
 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}", string.Empty, @"", false);
                 
@@ -1799,13 +1799,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeJournalItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeJournalItem", string.Empty, @"", false);
                 
-                // SelraRel.SafeJournalItem must resolve to {54414792-...}, and the reverse
+                // Redemption.SafeJournalItem must resolve to {54414792-...}, and the reverse
                 // ProgID check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeJournalItem\Clsid", string.Empty, @"{54414792-7925-4781-884A-26DC3A764FEF}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeJournalItem\Clsid", string.Empty, @"{54414792-7925-4781-884A-26DC3A764FEF}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\ProgID", string.Empty, @"SelraRel.SafeJournalItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{54414792-7925-4781-884A-26DC3A764FEF}\ProgID", string.Empty, @"Redemption.SafeJournalItem", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}", string.Empty, @"", false);
                 
@@ -1813,13 +1813,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeTaskItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeTaskItem", string.Empty, @"", false);
                 
-                // SelraRel.SafeTaskItem must resolve to {C43D2543-...}, and the reverse ProgID
+                // Redemption.SafeTaskItem must resolve to {C43D2543-...}, and the reverse ProgID
                 // check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeTaskItem\Clsid", string.Empty, @"{C43D2543-BCBE-4CF8-9433-BC5116F1415A}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeTaskItem\Clsid", string.Empty, @"{C43D2543-BCBE-4CF8-9433-BC5116F1415A}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\ProgID", string.Empty, @"SelraRel.SafeTaskItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{C43D2543-BCBE-4CF8-9433-BC5116F1415A}\ProgID", string.Empty, @"Redemption.SafeTaskItem", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}", string.Empty, @"", false);
                 
@@ -1827,13 +1827,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeAppointmentItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeAppointmentItem", string.Empty, @"", false);
                 
-                // SelraRel.SafeAppointmentItem must resolve to {598AA168-...}, and the reverse
+                // Redemption.SafeAppointmentItem must resolve to {598AA168-...}, and the reverse
                 // ProgID check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeAppointmentItem\Clsid", string.Empty, @"{598AA168-6E65-4E38-B369-7046613DFD28}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeAppointmentItem\Clsid", string.Empty, @"{598AA168-6E65-4E38-B369-7046613DFD28}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\ProgID", string.Empty, @"SelraRel.SafeAppointmentItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{598AA168-6E65-4E38-B369-7046613DFD28}\ProgID", string.Empty, @"Redemption.SafeAppointmentItem", false);
                 
                 // Unlike most classes here, this CLSID's default value is expected to hold
                 // description text, so that literal has to follow any change to what the library
@@ -1844,13 +1844,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeMailItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeMailItem", string.Empty, @"", false);
                 
-                // SelraRel.SafeMailItem must resolve to {6008D7AD-...}, and the reverse ProgID
+                // Redemption.SafeMailItem must resolve to {6008D7AD-...}, and the reverse ProgID
                 // check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeMailItem\Clsid", string.Empty, @"{6008D7AD-43B2-4613-9A8E-3A749C530419}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeMailItem\Clsid", string.Empty, @"{6008D7AD-43B2-4613-9A8E-3A749C530419}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\ProgID", string.Empty, @"SelraRel.SafeMailItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{6008D7AD-43B2-4613-9A8E-3A749C530419}\ProgID", string.Empty, @"Redemption.SafeMailItem", false);
 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}", string.Empty, @"", false);
                 
@@ -1858,13 +1858,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeContactItem", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeContactItem", string.Empty, @"", false);
                 
-                // SelraRel.SafeContactItem must resolve to {5C7FEC6E-...}, and the reverse
+                // Redemption.SafeContactItem must resolve to {5C7FEC6E-...}, and the reverse
                 // ProgID check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.SafeContactItem\Clsid", string.Empty, @"{5C7FEC6E-7766-4EAF-9452-77107F9279AD}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.SafeContactItem\Clsid", string.Empty, @"{5C7FEC6E-7766-4EAF-9452-77107F9279AD}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\ProgID", string.Empty, @"SelraRel.SafeContactItem", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{5C7FEC6E-7766-4EAF-9452-77107F9279AD}\ProgID", string.Empty, @"Redemption.SafeContactItem", false);
                 
                 // The expected default value is the whole multi-sentence description, word for
                 // word, so any change to the registered text has to be copied into this literal.
@@ -1877,13 +1877,13 @@ namespace InspectorX.Model {
                 // class here expects "Apartment".
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{F9D243B2-CCFA-4481-A2E0-F965760DE290}\InprocServer32", @"ThreadingModel", @"Both", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.RDOSession", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.RDOSession", string.Empty, @"", false);
                 
-                // SelraRel.RDOSession must resolve to {F9D243B2-...}, and the reverse ProgID
+                // Redemption.RDOSession must resolve to {F9D243B2-...}, and the reverse ProgID
                 // check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.RDOSession\Clsid", string.Empty, @"{F9D243B2-CCFA-4481-A2E0-F965760DE290}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.RDOSession\Clsid", string.Empty, @"{F9D243B2-CCFA-4481-A2E0-F965760DE290}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{F9D243B2-CCFA-4481-A2E0-F965760DE290}\ProgID", string.Empty, @"SelraRel.RDOSession", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{F9D243B2-CCFA-4481-A2E0-F965760DE290}\ProgID", string.Empty, @"Redemption.RDOSession", false);
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}", string.Empty, @"", false);
                 
@@ -1891,13 +1891,13 @@ namespace InspectorX.Model {
                 
                 CheckRegistryStringValue(@"HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\InprocServer32", @"ThreadingModel", @"Apartment", false);
 
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.MAPIUtils", string.Empty, @"", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.MAPIUtils", string.Empty, @"", false);
 
-                // SelraRel.MAPIUtils must resolve to {7960F1A7-...}, and the reverse ProgID
+                // Redemption.MAPIUtils must resolve to {7960F1A7-...}, and the reverse ProgID
                 // check follows.
-                CheckRegistryStringValue(@"HKCR", @"SelraRel.MAPIUtils\Clsid", string.Empty, @"{7960F1A7-AE50-4666-B4DB-1E4F969404A3}", false);
+                CheckRegistryStringValue(@"HKCR", @"Redemption.MAPIUtils\Clsid", string.Empty, @"{7960F1A7-AE50-4666-B4DB-1E4F969404A3}", false);
                 
-                CheckRegistryStringValue(@"HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\ProgID", string.Empty, @"SelraRel.MAPIUtils", false);
+                CheckRegistryStringValue(@"HKCR", @"CLSID\{7960F1A7-AE50-4666-B4DB-1E4F969404A3}\ProgID", string.Empty, @"Redemption.MAPIUtils", false);
 
                 // This is the only check outside HKCR: the Exchange client extension entry under
                 // HKLM. The value name contains spaces and is passed as written. The expected

@@ -1,4 +1,4 @@
-namespace SelraRel
+namespace Redemption
 {
   using System;
   using System.Runtime.CompilerServices;
@@ -12,7 +12,7 @@ namespace SelraRel
   /// library exactly, or creation fails.
   /// </summary>
   [GuidAttribute("66423950-304C-4BD0-B436-6D8C49D1FD47")]
-  [ComSourceInterfacesAttribute("SelraRel.IRDOStoreEvents\0\0")]
+  [ComSourceInterfacesAttribute("Redemption.IRDOStoreEvents\0\0")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [ComImportAttribute()]
   public class RDOExchangeMailboxStoreClass : IRDOExchangeMailboxStore, RDOExchangeMailboxStore, IRDOStoreEvents_Event
@@ -120,7 +120,7 @@ namespace SelraRel
   /// the mailbox store, but it has no source-key lookups.
   /// </summary>
   [GuidAttribute("075A5334-BB7E-4352-AEC0-78403B8DFD0E")]
-  [ComSourceInterfacesAttribute("SelraRel.IRDOStoreEvents\0\0")]
+  [ComSourceInterfacesAttribute("Redemption.IRDOStoreEvents\0\0")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [ComImportAttribute()]
   public class RDOExchangePublicFoldersStoreClass : IRDOExchangePublicFoldersStore, RDOExchangePublicFoldersStore, IRDOStoreEvents_Event
@@ -181,7 +181,7 @@ namespace SelraRel
   /// Only the CLSID and the implemented interfaces differ.
   /// </summary>
   [GuidAttribute("D700275D-EF52-478B-8E88-E6096D8766DE")]
-  [ComSourceInterfacesAttribute("SelraRel.IRDOStoreEvents\0\0")]
+  [ComSourceInterfacesAttribute("Redemption.IRDOStoreEvents\0\0")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [ComImportAttribute()]
   public class RDOExchangeStoreClass : IRDOExchangeStore, RDOExchangeStore, IRDOStoreEvents_Event
@@ -243,7 +243,7 @@ namespace SelraRel
   /// that the runtime connects for folder events.
   /// </summary>
   [GuidAttribute("45837C2C-0004-4DD1-BB4B-B69A1E41848F")]
-  [ComSourceInterfacesAttribute("SelraRel.IRDOFolderEvents\0\0")]
+  [ComSourceInterfacesAttribute("Redemption.IRDOFolderEvents\0\0")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [ComImportAttribute()]
   public class RDOFolder2Class : IRDOFolder2, RDOFolder2, IRDOFolderEvents_Event
@@ -332,7 +332,7 @@ namespace SelraRel
   /// class, so the two can be swapped for those members.
   /// </summary>
   [GuidAttribute("B50F4209-31A5-4A96-98E6-6234898D41B7")]
-  [ComSourceInterfacesAttribute("SelraRel.IRDOFolderEvents\0\0")]
+  [ComSourceInterfacesAttribute("Redemption.IRDOFolderEvents\0\0")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
   [ComImportAttribute()]
   public class RDOFolderClass : IRDOFolder, RDOFolder, IRDOFolderEvents_Event
