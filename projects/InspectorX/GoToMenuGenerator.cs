@@ -120,10 +120,10 @@ namespace InspectorX
       // separators.
       if ( m_positionAlvavikLogs.HasValue )
       {
-        ToolStripSeparator tool = new ToolStripSeparator();
-        menuCollection.Add( tool );
+        ToolStripSeparator separator = new ToolStripSeparator();
+        menuCollection.Add( separator );
         AddSingleMenu( menuCollection, "Alvavik Logs", m_positionAlvavikLogs );
-        tool = new ToolStripSeparator();
+        separator = new ToolStripSeparator();
         for ( int i = 0; i < m_logLocations.Count; i++ )
         {
           AddSingleMenu( menuCollection, GetLogName( i + 1 ), m_logLocations[i] );
@@ -132,7 +132,7 @@ namespace InspectorX
           if ( i > 10 )
             break;
         }
-        menuCollection.Add( tool );
+        menuCollection.Add( separator );
       }
 
       tempMenuItem = new ToolStripMenuItem( "End of Report" );
