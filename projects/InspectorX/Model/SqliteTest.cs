@@ -162,9 +162,9 @@ namespace InspectorX.Model
       try
       {
         // A missing key or value throws here and lands in the catch, which returns false.
-        using ( RegistryKey shellKey = Registry.CurrentUser.OpenSubKey( @"Software\Alvavik") )
+        using ( RegistryKey alvavikKey = Registry.CurrentUser.OpenSubKey( @"Software\Alvavik") )
         {        
-          string dataDir = shellKey.GetValue( "DataFiles", null ) as string;
+          string dataDir = alvavikKey.GetValue( "DataFiles", null ) as string;
           String[] subDirs = Directory.GetDirectories( dataDir );
           // The first subdirectory holding set.da is used, in the order Directory.GetDirectories
           // returns. ind.da is not checked when choosing the directory.
