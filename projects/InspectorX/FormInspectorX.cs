@@ -407,22 +407,22 @@ namespace InspectorX
         }
         private string ReadZipFile(string filename)
         {
-            FileStream mStream = null;
+            FileStream fileStream = null;
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
             // FileMode.Open throws if the file is missing. The drag-drop handler catches it and
             // shows it.
-            mStream = new FileStream(filename, FileMode.Open);
-            if (mStream != null)
+            fileStream = new FileStream(filename, FileMode.Open);
+            if (fileStream != null)
             {
-                GZipStream gzipStream = new GZipStream(mStream, CompressionMode.Decompress, false);
+                GZipStream gzipStream = new GZipStream(fileStream, CompressionMode.Decompress, false);
                 byte[] bytes = new byte[4096];
                 int numRead;
                 while ((numRead = gzipStream.Read(bytes, 0, bytes.Length)) > 0)
                 {
                     stringBuilder.Append(System.Text.Encoding.UTF8.GetString(bytes, 0, numRead));
                 }
-                mStream.Flush();
-                mStream.Close();
+                fileStream.Flush();
+                fileStream.Close();
             }
             return stringBuilder.ToString();
         }
@@ -598,8 +598,8 @@ namespace InspectorX
                 {
                     System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
                     // Only the first dropped file is used; any others are ignored.
-                    string[] s = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-                    string fileName = s[0];
+                    string[] files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
+                    string fileName = files[0];
                     FileInfo fileInfo = new FileInfo(fileName);
                     // Extension is lowercased, so ".TXT" and ".GZ" are accepted. For
                     // "report.txt.gz" it is ".gz", so the file is read as gzip.
@@ -611,8 +611,8 @@ namespace InspectorX
                     }
                     else if (extension.Equals(k_textExtension))
                     {
-                        string s1 = ReadTextFile(fileName);
-                        SetReportText(s1);
+                        string reportText = ReadTextFile(fileName);
+                        SetReportText(reportText);
                     }
                     else
                     {
