@@ -729,9 +729,9 @@ namespace InspectorX
                     // contains "alvavik" in any case is skipped.
                     if (!subKeyName.ToLower().Contains("alvavik"))
                     {
-                        using (RegistryKey registryKey = outlookKey.OpenSubKey(subKeyName, true))
+                        using (RegistryKey addinKey = outlookKey.OpenSubKey(subKeyName, true))
                         {
-                            object loadBehaviorValue = registryKey.GetValue("LoadBehavior");
+                            object loadBehaviorValue = addinKey.GetValue("LoadBehavior");
                             if (loadBehaviorValue == null)
                             {
                                 continue;
@@ -746,7 +746,7 @@ namespace InspectorX
                                 {
                                     // Passing an int writes a DWORD, even if the old value was
                                     // stored as a string.
-                                    registryKey.SetValue("LoadBehavior", 2);
+                                    addinKey.SetValue("LoadBehavior", 2);
                                 }
                             }
                         }
