@@ -503,9 +503,9 @@ namespace UninstallerWizard.Library
                 string url = string.Format("http://client.updates.example/info/currentversion{0}",
                                                 GetPhoneHomeArguments());
 
-                string action = ReadWebRequest(url);
+                string response = ReadWebRequest(url);
 
-                res = ParseReturnValues(installedVersion, action);
+                res = ParseReturnValues(installedVersion, response);
             }
             catch (Exception e)
             {
