@@ -211,7 +211,7 @@ namespace UninstallerWizard.Library
         public static void DoWorkInBackground(Delegate func)
         {
             BackgroundWorker bw = new BackgroundWorker();
-            bw.DoWork += new DoWorkEventHandler(BackgroundWorker);
+            bw.DoWork += new DoWorkEventHandler(BackgroundWorker_DoWork);
             bw.RunWorkerAsync(func);
         }
 
@@ -313,7 +313,7 @@ namespace UninstallerWizard.Library
             System.Diagnostics.Process.Start(new ProcessStartInfo(process) { WorkingDirectory = directory});
         }
 
-        private static void BackgroundWorker(object sender, DoWorkEventArgs e)
+        private static void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
