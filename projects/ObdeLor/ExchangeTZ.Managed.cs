@@ -74,9 +74,7 @@ namespace ObdeLor
 
 			timeZone = new XTimeZone();
 
-			int retVal = this.TransferNativeTZToManaged(m_pTimeZone, timeZone, year);
-
-			return retVal;
+			return this.TransferNativeTZToManaged(m_pTimeZone, timeZone, year);
 		}
 
 		#region TimeZone transfer methods
@@ -104,7 +102,7 @@ namespace ObdeLor
 			// Check to see if we support daylight
 			if (tzStandardDateResult != TZ_NO_DATE)
 			{
-				int tzDayLightDateResult = this.GetDateFromTZDate(ref timeZone.daylightDate, &pTimeZone->tzBase.dtDaylightDate, year);
+				this.GetDateFromTZDate(ref timeZone.daylightDate, &pTimeZone->tzBase.dtDaylightDate, year);
 				timeZone.supportDayLight = true;
 			}
 			else
@@ -150,9 +148,7 @@ namespace ObdeLor
 						dayOfThePeriod = dayOfThePeriod.AddDays(-7);
 
 					// The time of day is added as minutes from midnight, so 2:30 adds 150.
-					System.DateTime closestToTargetTime = dayOfThePeriod.AddMinutes((tzDate->wHour * 60) + tzDate->wMinute);
-
-					tzManagedDate = closestToTargetTime;
+					tzManagedDate = dayOfThePeriod.AddMinutes((tzDate->wHour * 60) + tzDate->wMinute);
 				}
 				else
 				{
@@ -165,8 +161,7 @@ namespace ObdeLor
 
 						// This date is marked Local, while rule-based dates keep the Unspecified
 						// kind.
-						System.DateTime absolute = new System.DateTime(tzDate->wYear, tzDate->wMonth, tzDate->wDay, tzDate->wHour, tzDate->wMinute, 0, System.DateTimeKind.Local);
-						tzManagedDate = absolute;
+						tzManagedDate = new System.DateTime(tzDate->wYear, tzDate->wMonth, tzDate->wDay, tzDate->wHour, tzDate->wMinute, 0, System.DateTimeKind.Local);
 					}
 				}
 			}

@@ -131,8 +131,7 @@ public partial class NotificationControl : Control
 	/// </summary>
 	private void ProcessNotificationMessage(ref Message msg, OnObjectEventTriggered eventHandler)
 	{
-		AlvavikEventNotification notificationMessage;
-		notificationMessage=null;
+		AlvavikEventNotification notificationMessage=null;
 		GetAlvavikNotificationStructure(ref notificationMessage, ref msg);
 
 		// Call the C# event if the user has sunscribed to it.

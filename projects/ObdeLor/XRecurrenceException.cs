@@ -34,14 +34,11 @@ namespace ObdeLor
 			else if (pExtendedException != null && pException != null)
 			{
 				// Native times are minutes since 1601 and are converted by Shared.
-				DateTime originalDate = Shared.DateTimeFromMinutesSince1601(pException->originalStartDate);
-				m_originalDate = originalDate;
+				m_originalDate = Shared.DateTimeFromMinutesSince1601(pException->originalStartDate);
 
-				DateTime exceptionStartDateTime = Shared.DateTimeFromMinutesSince1601(pException->startDateTime);
-				m_exceptionStartDateTime = exceptionStartDateTime;
+				m_exceptionStartDateTime = Shared.DateTimeFromMinutesSince1601(pException->startDateTime);
 
-				DateTime exceptionEndDateTime = Shared.DateTimeFromMinutesSince1601(pException->endDateTime);
-				m_exceptionEndDateTime = exceptionEndDateTime;
+				m_exceptionEndDateTime = Shared.DateTimeFromMinutesSince1601(pException->endDateTime);
 
 				m_overrideFlags = (eOverrideFlagsManaged)pException->overrideFlags;
 
@@ -54,8 +51,7 @@ namespace ObdeLor
 					m_subject = new string((sbyte*)pExtendedException->subject);
 				}
 
-				Boolean bLocationSent = (m_overrideFlags & eOverrideFlagsManaged.eLocation) != eOverrideFlagsManaged.eNothing;
-				if (bLocationSent && pExtendedException->location != null)
+				if ((m_overrideFlags & eOverrideFlagsManaged.eLocation) != eOverrideFlagsManaged.eNothing && pExtendedException->location != null)
 				{
 					m_location = new string((sbyte*)pExtendedException->location);
 				}
