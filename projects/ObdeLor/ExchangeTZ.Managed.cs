@@ -57,7 +57,7 @@ namespace ObdeLor
 
 		private unsafe void ReleaseResources()
 		{
-			Module1.delete((void*)m_pTimeZone);
+			Module1.delete(m_pTimeZone);
 			m_pTimeZone = null;
 		}
 

@@ -103,7 +103,7 @@ namespace ObdeLor
 			this.m_recurrence = null;
 			if (this.m_pApptRecurrence != null)
 			{
-				Module1.delete((void*)this.m_pApptRecurrence);
+				Module1.delete(this.m_pApptRecurrence);
 			}
 			this.m_pApptRecurrence = null;
 		}
