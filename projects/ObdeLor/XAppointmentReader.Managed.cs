@@ -4,8 +4,6 @@ namespace ObdeLor
 {
 	#region RecurrencePatternType
 
-	#region EnumFormattedAtNativeType
-
 	/// <summary>
 	/// Values match the native constants. Two different values, eEndless1 and eEndless2, both mean
 	/// no end, so a check for "endless" must test both.
@@ -18,10 +16,6 @@ namespace ObdeLor
 		eEndAfterDate = 0x2021,
 	}
 
-	#endregion
-
-	#region EnumFormattedAtNativeType
-
 	public enum eFrequency
 	{
 		eYearly = 0x200d,
@@ -29,12 +23,6 @@ namespace ObdeLor
 		eWeekly = 0x200b,
 		eDaily = 0x200a,
 	}
-
-	#endregion
-
-	#region EnumFormattedTo
-
-	#region EnumFormattedAtNativeType
 
 	/// <summary>
 	/// Values are native pattern codes and are not contiguous: 4 to 10 are unused.
@@ -48,10 +36,6 @@ namespace ObdeLor
 		eWeekManaged = 0x01, // 1
 		eDayManaged = 0x00, // 0
 	}
-
-	#endregion
-
-	#region EnumFormattedAtNativeType
 
 	/// <summary>
 	/// Weekly patterns combine bits, so Monday plus Wednesday gives 0x0A.
@@ -67,10 +51,6 @@ namespace ObdeLor
 		eMonday = 0x02,
 		eSunday = 0x01,
 	}
-
-	#endregion - complete for this type
-
-	#endregion - complete for this type
 
 	#endregion
 
@@ -122,7 +102,7 @@ namespace ObdeLor
 			GC.SuppressFinalize(this);
 		}
 	}
-	#endregion - COMPLETE
+	#endregion
 	#endregion
 
 }

@@ -5,8 +5,6 @@ namespace ObdeLor
 {
 	#region RecurrencePatternType
 
-	#region EnumFormattedAtNativeType
-
 	/// <summary>
 	/// Bits are listed out of order but do not overlap. Subject plus location is 0x11.
 	/// </summary>
@@ -26,7 +24,5 @@ namespace ObdeLor
 		eBody = 0x00000200,
 	};
 
-
-	#endregion
 	#endregion
 }
