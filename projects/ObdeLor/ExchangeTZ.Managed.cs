@@ -138,9 +138,9 @@ namespace ObdeLor
 
 					int daysToAdd = (tzDate->wDayOfWeek + 7 - firstDayOfWeek) % 7;
 
-					System.DateTime consecutiveDays = firstOfTheMonth.AddDays(daysToAdd);
+					System.DateTime firstMatchingDay = firstOfTheMonth.AddDays(daysToAdd);
 
-					System.DateTime dayOfThePeriod = consecutiveDays.AddDays((tzDate->wDay - 1) * 7);
+					System.DateTime dayOfThePeriod = firstMatchingDay.AddDays((tzDate->wDay - 1) * 7);
 
 					// A fifth weekday that falls in the next month (January after December) is
 					// pulled back one week, so a wDay of 5 acts as "last".
