@@ -44,7 +44,7 @@ namespace InspectorX.View
         const string k_defaultGzipFile = k_defaultReportFile + k_gzipExtension;
         const string kStartOfFileMessage = "---BEGIN FILE---";
         const string kEndOfFileMessage = "---END FILE---";
-        const string kIndexFullPath = "ind.da";
+        const string kIndexFileName = "ind.da";
         private Finder m_finder = new Finder();
     
         public FormInspectorX()
@@ -124,12 +124,12 @@ namespace InspectorX.View
         /// Value must stay within the bar's Minimum and Maximum, left at the designer defaults of 0
         /// and 100, or the setter throws.
         /// </summary>
-        private void UpdateProgressReport(int amountOfGas)
+        private void UpdateProgressReport(int percentComplete)
         {
             this.Invoke(new MethodInvoker(
                 delegate()
                 {
-                    progressBarReport.Value = amountOfGas;
+                    progressBarReport.Value = percentComplete;
                 }));
         }
 
@@ -554,12 +554,12 @@ namespace InspectorX.View
             }
         }
 
-        private void UpdateZipProgress(int amountOfGas)
+        private void UpdateZipProgress(int percentComplete)
         {
             this.Invoke(new MethodInvoker(
                 delegate()
                 {
-                    progressBarReport.Value = amountOfGas;
+                    progressBarReport.Value = percentComplete;
                 }));
         }
 
@@ -776,9 +776,9 @@ namespace InspectorX.View
             {
                 // GetProcessesByName takes the name without ".exe" and ignores letter case. The
                 // report is refused unless at least one such process exists.
-                Process[] alvavikProcesses = Process.GetProcessesByName("OUTLOOK");
+                Process[] outlookProcesses = Process.GetProcessesByName("OUTLOOK");
 
-                if (alvavikProcesses.Length <= 0)
+                if (outlookProcesses.Length <= 0)
                 {
                     MessageBox.Show("Please start Outlook before running this report!");
                     return;
@@ -1050,12 +1050,12 @@ namespace InspectorX.View
                     {
                         using (var addinKey = key.OpenSubKey(addinKeyName, true))
                         {
-                            var loadBehaviourKey = addinKey.GetValue("LoadBehavior");
-                            if (loadBehaviourKey == null)
+                            var loadBehaviorValue = addinKey.GetValue("LoadBehavior");
+                            if (loadBehaviorValue == null)
                             {
                                 continue;
                             }
-                            string loadBehaviour = loadBehaviourKey.ToString();
+                            string loadBehaviour = loadBehaviorValue.ToString();
 
                             if (!String.IsNullOrEmpty(loadBehaviour))
                             {
@@ -1175,10 +1175,10 @@ namespace InspectorX.View
                 {
                     return;
                 }
-                Report m_report = new Report();
+                Report report = new Report();
                 
                 // A Report is created here only to find the data folder.
-                string outlookDataPath = m_report.GetOutlookDataPath();
+                string outlookDataPath = report.GetOutlookDataPath();
 
                 string extendDatPath = Path.Combine(outlookDataPath, "extend.dat");
                 string backupExtendDatPath = Path.Combine(outlookDataPath, "extend.dat.old");
@@ -1251,26 +1251,26 @@ namespace InspectorX.View
                 string registryPath = @"Software\Alvavik";
                 string registryPath32Bit = @"Software\Wow6432Node\Alvavik";
 
-                using (RegistryKey oseKey = hive.OpenSubKey(registryPath, true))
+                using (RegistryKey alvavikKey = hive.OpenSubKey(registryPath, true))
                 {
-                    if (oseKey != null)
+                    if (alvavikKey != null)
                     {
-                        var value = oseKey.GetValue(valueName) as string;
+                        var value = alvavikKey.GetValue(valueName) as string;
                         if (value != null)
                         {
-                            oseKey.DeleteValue(valueName);
+                            alvavikKey.DeleteValue(valueName);
                             MessageBox.Show("Registry has been updated!");
                         }
                     }
                 }
-                using (RegistryKey oseKey = hive.OpenSubKey(registryPath32Bit, true))
+                using (RegistryKey alvavikKey = hive.OpenSubKey(registryPath32Bit, true))
                 {
-                    if (oseKey != null)
+                    if (alvavikKey != null)
                     {
-                        var value = oseKey.GetValue(valueName) as string;
+                        var value = alvavikKey.GetValue(valueName) as string;
                         if (value != null)
                         {
-                            oseKey.DeleteValue(valueName);
+                            alvavikKey.DeleteValue(valueName);
                             MessageBox.Show("Registry has been updated!");
                         }
                     }
@@ -1596,9 +1596,9 @@ namespace InspectorX.View
                 FileSystem fileSystem = new FileSystem(null);
                 
                 SqliteTest sqliteTest = new SqliteTest(null);
-                // kIndexFullPath is passed exactly as written and shown back in the message.
-                int rowsUpdated = sqliteTest.UpdateSqliteStatistics(kIndexFullPath);
-                MessageBox.Show(String.Format("Alvavik indexes ({0}) have been updated ({1} rows).  Please test to see if Alvavik runs faster", kIndexFullPath, rowsUpdated));
+                // kIndexFileName is passed exactly as written and shown back in the message.
+                int rowsUpdated = sqliteTest.UpdateSqliteStatistics(kIndexFileName);
+                MessageBox.Show(String.Format("Alvavik indexes ({0}) have been updated ({1} rows).  Please test to see if Alvavik runs faster", kIndexFileName, rowsUpdated));
             }
             catch (Exception exception)
             {
