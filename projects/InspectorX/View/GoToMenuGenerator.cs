@@ -50,12 +50,12 @@ namespace InspectorX.View
         {
             // Multiline lets ^ anchor at every line start, so a pattern only matches a heading at
             // the beginning of a line.
-            Regex findAddins = new Regex(regularExpression, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-            Match matchEvent = findAddins.Match(m_reportText, currentPosition);
-            if (matchEvent != null && matchEvent.Success)
+            Regex findSection = new Regex(regularExpression, RegexOptions.IgnoreCase | RegexOptions.Multiline);
+            Match match = findSection.Match(m_reportText, currentPosition);
+            if (match != null && match.Success)
             {
-                currentPosition = matchEvent.Index + 1;
-                positionFound = matchEvent.Index;
+                currentPosition = match.Index + 1;
+                positionFound = match.Index;
             }
         }
 
@@ -111,10 +111,10 @@ namespace InspectorX.View
         {
             if (position != null)
             {
-                ToolStripMenuItem menuOutlookAddins = new ToolStripMenuItem(text);
-                menuOutlookAddins.Tag = position;
-                menuCollection.Add(menuOutlookAddins);
-                menuOutlookAddins.Click += new EventHandler(Menu_Click);
+                ToolStripMenuItem menuItem = new ToolStripMenuItem(text);
+                menuItem.Tag = position;
+                menuCollection.Add(menuItem);
+                menuItem.Click += new EventHandler(Menu_Click);
             }
         }
 
