@@ -1593,8 +1593,6 @@ namespace InspectorX.View
                 {
                     return;
                 }
-                FileSystem fileSystem = new FileSystem(null);
-                
                 SqliteTest sqliteTest = new SqliteTest(null);
                 // kIndexFileName is passed exactly as written and shown back in the message.
                 int rowsUpdated = sqliteTest.UpdateSqliteStatistics(kIndexFileName);

@@ -39,7 +39,6 @@ namespace InspectorX.View
 		{
 			try
 			{
-				StringBuilder newText = new StringBuilder();
 				// Scanning stays off until a profile is selected; an empty profile list leaves it
 				// disabled, as does refusing to start while Outlook or ScanPst runs.
 				buttonScanPst.Enabled = false;
