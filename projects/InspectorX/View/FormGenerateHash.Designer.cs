@@ -190,13 +190,10 @@ namespace InspectorX.View
             }
 
             int i, byteVal;
-            byte colByte;
             for (i = 0; i < s.Length; i += 2)
             {
                 byteVal = System.Convert.ToInt32(s.Substring(i, 2), 16);
-                colByte = (byte)byteVal;
-
-                data.Add(colByte);
+                data.Add((byte)byteVal);
             }
 
 
