@@ -620,8 +620,7 @@ namespace InspectorX.View
                                 // unchanged.
                                 foreach (ZipEntry entry in zipFile)
                                 {
-                                    string fileName = entry.Name;
-                                    if (fileName == k_defaultReportFile)
+                                    if (entry.Name == k_defaultReportFile)
                                     {
                                         inputStream = zipFile.GetInputStream(entry);
                                     }
@@ -698,8 +697,7 @@ namespace InspectorX.View
                     Stream inputStream = null;
                     foreach (ZipEntry entry in zipFile)
                     {
-                        string fileName = entry.Name;
-                        if (fileName == k_defaultReportFile)
+                        if (entry.Name == k_defaultReportFile)
                         {
                             inputStream = zipFile.GetInputStream(entry);
                         }
