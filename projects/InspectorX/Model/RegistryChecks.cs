@@ -327,19 +327,19 @@ namespace InspectorX.Model
                 }
 
                 this.AddLineToReport("\tHKCU");
-                using (RegistryKey hklmKey = Registry.CurrentUser.OpenSubKey(keyPath32))
+                using (RegistryKey hkcuKey = Registry.CurrentUser.OpenSubKey(keyPath32))
                 {
-                    if (hklmKey != null)
+                    if (hkcuKey != null)
                     {
-                        FindAlvavikRegistryEntries(hklmKey, 2);
+                        FindAlvavikRegistryEntries(hkcuKey, 2);
                     }
                 }
-                using (RegistryKey hklmKey = Registry.CurrentUser.OpenSubKey(keyPath64))
+                using (RegistryKey hkcuKey = Registry.CurrentUser.OpenSubKey(keyPath64))
                 {
-                    if (hklmKey != null)
+                    if (hkcuKey != null)
                     {
                         this.AddLineToReport("\tWow6432");
-                        FindAlvavikRegistryEntries(hklmKey, 2);
+                        FindAlvavikRegistryEntries(hkcuKey, 2);
                     }
                 }
 
@@ -441,17 +441,17 @@ namespace InspectorX.Model
                     {
                         try
                         {
-                            using (RegistryKey csvKey = outlookAddinKey.OpenSubKey(keyName, false))
+                            using (RegistryKey addinKey = outlookAddinKey.OpenSubKey(keyName, false))
                             {
                                 string noSuchValue = "N/A";
                                 // The direct cast throws if FriendlyName or Description exists but
                                 // is not a string. The inner catch then reports that one add-in.
-                                string friendlyName = (string)csvKey.GetValue("FriendlyName", noSuchValue);
-                                string description = (string)csvKey.GetValue("Description", noSuchValue);
+                                string friendlyName = (string)addinKey.GetValue("FriendlyName", noSuchValue);
+                                string description = (string)addinKey.GetValue("Description", noSuchValue);
                                 // LoadBehavior is turned into text so its number can be looked up
                                 // in GetLoadBehaviourDescription. A missing value gives an empty
                                 // string, which maps to "N/A".
-                                string loadBehavior = this.SafeConvertObjectToString(csvKey.GetValue("LoadBehavior"));
+                                string loadBehavior = this.SafeConvertObjectToString(addinKey.GetValue("LoadBehavior"));
                                 string line = string.Format("\t{0}\tFriendly Name: {1}\tDescription: {2}\tLoad Behavior: {3} ({4})"
                                     , keyName, friendlyName, description, loadBehavior, GetLoadBehaviourDescription(loadBehavior));
                                 this.AddLineToReport(line);
@@ -482,12 +482,12 @@ namespace InspectorX.Model
             try
             {
                 this.AddLineToReport("Program Compatilibity Settings");
-                string outlookAddinKeyPath = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers";
-                using (RegistryKey appCompatibilityKey = Registry.LocalMachine.OpenSubKey(outlookAddinKeyPath))
+                string appCompatibilityKeyPath = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers";
+                using (RegistryKey appCompatibilityKey = Registry.LocalMachine.OpenSubKey(appCompatibilityKeyPath))
                 {
                     if (appCompatibilityKey == null)
                     {
-                        this.AddLineToReport(string.Format("Couldn't find Registry Key {0}", outlookAddinKeyPath));
+                        this.AddLineToReport(string.Format("Couldn't find Registry Key {0}", appCompatibilityKeyPath));
                         return;
                     }
                     foreach (string valueName in appCompatibilityKey.GetValueNames())
@@ -546,10 +546,10 @@ namespace InspectorX.Model
             try
             {
                 // Only the Office 14.0 key is read, so other Office versions report N/A.
-                string outlook32val = this.GetRegistryStringValue("HKLM", @"Software\Microsoft\Office\14.0\Outlook", "Bitness");
-                if (!string.IsNullOrEmpty(outlook32val))
+                string bitness = this.GetRegistryStringValue("HKLM", @"Software\Microsoft\Office\14.0\Outlook", "Bitness");
+                if (!string.IsNullOrEmpty(bitness))
                 {
-                    this.AddLineToReport(string.Format("Outlook Bitness : {0}", outlook32val));
+                    this.AddLineToReport(string.Format("Outlook Bitness : {0}", bitness));
                 }
                 else
                 {
@@ -573,12 +573,12 @@ namespace InspectorX.Model
         internal string GetOutlookExePath()
         {
 
-            string outlook32guid = this.GetRegistryStringValue("HKLM", @"Software\Classes\Outlook.Application\CLSID", string.Empty);
-            string outlookclsidkeypath = string.Format(@"Software\Classes\CLSID\{0}\LocalServer32", outlook32guid);
+            string outlookClsid = this.GetRegistryStringValue("HKLM", @"Software\Classes\Outlook.Application\CLSID", string.Empty);
+            string outlookclsidkeypath = string.Format(@"Software\Classes\CLSID\{0}\LocalServer32", outlookClsid);
             string outlookexeval = this.GetRegistryStringValue("HKLM", outlookclsidkeypath, string.Empty);
             if (string.IsNullOrEmpty(outlookexeval))
             {
-                outlookclsidkeypath = string.Format(@"Software\Classes\Wow6432Node\CLSID\{0}\LocalServer32", outlook32guid);
+                outlookclsidkeypath = string.Format(@"Software\Classes\Wow6432Node\CLSID\{0}\LocalServer32", outlookClsid);
                 outlookexeval = this.GetRegistryStringValue("HKLM", outlookclsidkeypath, string.Empty);
             }
             return outlookexeval;
@@ -617,8 +617,8 @@ namespace InspectorX.Model
             {
                 // Any non-empty value at this location is treated as a sign that Outlook will
                 // reload its cache.
-                string whacky = this.GetRegistryStringValue("HKLM", @"SOFTWARE\MICROSOFT\Exchange\Client\Extensions", "Outlook Setup Extension");
-                if (!string.IsNullOrEmpty(whacky))
+                string setupExtension = this.GetRegistryStringValue("HKLM", @"SOFTWARE\MICROSOFT\Exchange\Client\Extensions", "Outlook Setup Extension");
+                if (!string.IsNullOrEmpty(setupExtension))
                 {
                     this.AddErrorToReport("Registry is telling Outlook to reload cache -- ask user to restart Outlook and if they just installed another plug-in.");
                     this.AddBlankLineToReport();
@@ -754,18 +754,18 @@ namespace InspectorX.Model
                     byte[] pstFilenameBinary = (byte[])pstKeyName.GetValue("001f6700");
                     if (pstFilenameBinary != null)
                     {
-                        UnicodeEncoding text = new UnicodeEncoding();
+                        UnicodeEncoding encoding = new UnicodeEncoding();
                         // The value is decoded as UTF-16LE and cut at the first NUL, because the
                         // stored string is NUL-terminated. Without the cut, the terminator would
                         // end up in the file name.
-                        string pstLocationGuid = text.GetString(pstFilenameBinary);
+                        string fileName = encoding.GetString(pstFilenameBinary);
                         int pstFileLength = 0;
-                        for (int i = 0; i < pstLocationGuid.Length; i++)
+                        for (int i = 0; i < fileName.Length; i++)
                         {
-                            if (pstLocationGuid[i] == 0) { break; }
+                            if (fileName[i] == 0) { break; }
                             pstFileLength++;
                         }
-                        return pstLocationGuid.Substring(0, pstFileLength);
+                        return fileName.Substring(0, pstFileLength);
                     }
                 }
             }
@@ -782,15 +782,15 @@ namespace InspectorX.Model
                     byte[] pstFilenameBinary = (byte[])pstKeyName.GetValue("001f6610");
                     if (pstFilenameBinary != null)
                     {
-                        UnicodeEncoding text = new UnicodeEncoding();
-                        string pstLocationGuid = text.GetString(pstFilenameBinary);
+                        UnicodeEncoding encoding = new UnicodeEncoding();
+                        string fileName = encoding.GetString(pstFilenameBinary);
                         int pstFileLength = 0;
-                        for (int i = 0; i < pstLocationGuid.Length; i++)
+                        for (int i = 0; i < fileName.Length; i++)
                         {
-                            if (pstLocationGuid[i] == 0) { break; }
+                            if (fileName[i] == 0) { break; }
                             pstFileLength++;
                         }
-                        return pstLocationGuid.Substring(0, pstFileLength);
+                        return fileName.Substring(0, pstFileLength);
                     }
                 }
             }
@@ -844,11 +844,11 @@ namespace InspectorX.Model
                                     // found. The OST path is added even if its name is null.
                                     if (!string.IsNullOrEmpty(pstFileName))
                                     {
-                                        OutlookStores.StoreInfo stuff = new OutlookStores.StoreInfo();
-                                        stuff.Filename = pstFileName;
-                                        stuff.IsPST = true;
-                                        stuff.IsOST = false;
-                                        dataFileNames.Add(stuff);
+                                        OutlookStores.StoreInfo store = new OutlookStores.StoreInfo();
+                                        store.Filename = pstFileName;
+                                        store.IsPST = true;
+                                        store.IsOST = false;
+                                        dataFileNames.Add(store);
                                     }
                                     else
                                     {
@@ -856,11 +856,11 @@ namespace InspectorX.Model
                                         if (ostLocation != null)
                                         {
                                             string ostFileName = GetOstFileName(profileName, mailboxProfileGuidString, ostLocation);
-                                            OutlookStores.StoreInfo stuff = new OutlookStores.StoreInfo();
-                                            stuff.Filename = ostFileName;
-                                            stuff.IsPST = false;
-                                            stuff.IsOST = true;
-                                            dataFileNames.Add(stuff);
+                                            OutlookStores.StoreInfo store = new OutlookStores.StoreInfo();
+                                            store.Filename = ostFileName;
+                                            store.IsPST = false;
+                                            store.IsOST = true;
+                                            dataFileNames.Add(store);
                                         }
                                     }
                                 }
