@@ -148,8 +148,7 @@ namespace InspectorX.Model
                 // The message always says Local Machine, whatever hive was asked for.
                 this.AddErrorToReport(string.Format("Couldn't get Local Machine registry value for {0}",valueName));
                 this.AddErrorToReport(ex);
-                int? nothing = null;
-                return nothing;
+                return null;
             }
         }
 
@@ -721,8 +720,7 @@ namespace InspectorX.Model
                 byte[] pstIdHex = pstKeyName == null ? null : (byte[])pstKeyName.GetValue("01023d00");
                 if (pstIdHex != null)
                 {
-                    string pstLocationGuid = this.ReadHexString(pstIdHex);
-                    return pstLocationGuid;
+                    return this.ReadHexString(pstIdHex);
                 }
             }
             return null;
@@ -736,8 +734,7 @@ namespace InspectorX.Model
                 byte[] pstIdHex = (byte[])pstKeyName.GetValue("01023d0d");
                 if (pstIdHex != null)
                 {
-                    string pstLocationGuid = this.ReadHexString(pstIdHex);
-                    return pstLocationGuid;
+                    return this.ReadHexString(pstIdHex);
                 }
             }
             return null;
