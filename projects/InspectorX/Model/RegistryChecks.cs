@@ -714,10 +714,10 @@ namespace InspectorX.Model
         private string GetPstLocationName(string profileName, string pstGuid)
         {
             string outlookPstKeyPath = string.Format(@"Software\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles\{0}\{1}", profileName, pstGuid);
-            using (RegistryKey pstKeyName = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
+            using (RegistryKey storeKey = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
             {
                 // A store ID without its subkey gives no location, so the caller skips it.
-                byte[] pstIdHex = pstKeyName == null ? null : (byte[])pstKeyName.GetValue("01023d00");
+                byte[] pstIdHex = storeKey == null ? null : (byte[])storeKey.GetValue("01023d00");
                 if (pstIdHex != null)
                 {
                     return this.ReadHexString(pstIdHex);
@@ -729,9 +729,9 @@ namespace InspectorX.Model
         private string GetOstLocationName(string profileName, string pstGuid)
         {
             string outlookPstKeyPath = string.Format(@"Software\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles\{0}\{1}", profileName, pstGuid);
-            using (RegistryKey pstKeyName = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
+            using (RegistryKey storeKey = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
             {
-                byte[] pstIdHex = (byte[])pstKeyName.GetValue("01023d0d");
+                byte[] pstIdHex = (byte[])storeKey.GetValue("01023d0d");
                 if (pstIdHex != null)
                 {
                     return this.ReadHexString(pstIdHex);
@@ -744,11 +744,11 @@ namespace InspectorX.Model
         {
             // The key opened is the one named by location. pstGuid is not used.
             string outlookPstKeyPath = string.Format(@"Software\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles\{0}\{1}", profileName, location);
-            using (RegistryKey pstKeyName = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
+            using (RegistryKey storeKey = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
             {
-                if (pstKeyName != null)
+                if (storeKey != null)
                 {
-                    byte[] pstFilenameBinary = (byte[])pstKeyName.GetValue("001f6700");
+                    byte[] pstFilenameBinary = (byte[])storeKey.GetValue("001f6700");
                     if (pstFilenameBinary != null)
                     {
                         UnicodeEncoding encoding = new UnicodeEncoding();
@@ -772,11 +772,11 @@ namespace InspectorX.Model
         private string GetOstFileName(string profileName, string pstGuid, string location)
         {
             string outlookPstKeyPath = string.Format(@"Software\Microsoft\Windows NT\CurrentVersion\Windows Messaging Subsystem\Profiles\{0}\{1}", profileName, location);
-            using (RegistryKey pstKeyName = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
+            using (RegistryKey storeKey = Registry.CurrentUser.OpenSubKey(outlookPstKeyPath))
             {
-                if (pstKeyName != null)
+                if (storeKey != null)
                 {
-                    byte[] pstFilenameBinary = (byte[])pstKeyName.GetValue("001f6610");
+                    byte[] pstFilenameBinary = (byte[])storeKey.GetValue("001f6610");
                     if (pstFilenameBinary != null)
                     {
                         UnicodeEncoding encoding = new UnicodeEncoding();
