@@ -80,7 +80,7 @@ namespace InspectorX.Controller
 			}
 		}
 
-		public delegate void UpdateProgressIndicator(int amountOfGas);
+		public delegate void UpdateProgressIndicator(int percentDone);
 		private event UpdateProgressIndicator m_updateProgressIndicator;
 		public event ControllerBase.UpdateProgressIndicator UpdateProgressIndicatorEvent
 		{
@@ -188,10 +188,10 @@ namespace InspectorX.Controller
 				this.m_updateReportDisplay(m_report.ToString());
 		}
 
-		protected void UpdateProgress(int amountOfGas)
+		protected void UpdateProgress(int percentDone)
 		{
 			if (this.m_updateProgressIndicator != null)
-				this.m_updateProgressIndicator(amountOfGas);
+				this.m_updateProgressIndicator(percentDone);
 		}
 
 		internal void AddLineToReport(string message)
