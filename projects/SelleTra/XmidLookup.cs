@@ -42,7 +42,7 @@ namespace SelleTra {
 					// write back to a readable xmid, if the previous one wasn't "clean"
 					if (hkcuXmidOrGibberish != cleanedHkcuXmid) {
 						try {
-							using (RegistryKey writeHkcu = Registry.CurrentUser.OpenSubKey("Software\\Alvavik", true)) {
+							using (RegistryKey writeHkcu = Registry.CurrentUser.OpenSubKey(k_registryPathAlvavik, true)) {
 								if (writeHkcu != null) {
 									writeHkcu.SetValue("XMID", cleanedHkcuXmid);
 								}
