@@ -108,8 +108,7 @@ namespace SelleTra {
 		}
 
 		static string GetDefaultSettingsDirPath() {
-			string LocalSettingsDir = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Alvavik\";
-			return LocalSettingsDir;
+			return Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Alvavik\";
 		}
 
 		/// <summary>
@@ -183,9 +182,8 @@ namespace SelleTra {
 			string programName = name.Name;
 			Version version = name.Version;
 
-			string appendThis = "[" + DateTime.UtcNow.ToString("dd/MMM/yyyy HH:mm:ss.ffff") + "] " + programName + "-" + version +
+			return "[" + DateTime.UtcNow.ToString("dd/MMM/yyyy HH:mm:ss.ffff") + "] " + programName + "-" + version +
 				": " + line;
-			return appendThis;
 		}
 
 		/// <summary>

@@ -90,8 +90,7 @@ namespace SelleTra {
 				if (xmidKey == null) {
 					return null;
 				}
-				string xmidOrGibberish = xmidKey.GetValue("XMID", null) as string;
-				return xmidOrGibberish;
+				return xmidKey.GetValue("XMID", null) as string;
 			}
 		}
 
