@@ -128,19 +128,19 @@ namespace SelleTra {
 			if (x.Length > 32) {
 				return x.Substring(0, 32);
 			}
-			string randomPadding;
+			string padding;
 			switch (fillMode) {
 			case XmidFillMode.Random:
 				var randomXmid = Guid.NewGuid();
-				randomPadding = randomXmid.ToString("N").ToUpperInvariant();
+				padding = randomXmid.ToString("N").ToUpperInvariant();
 				break;
 			case XmidFillMode.Zeros:
-				randomPadding = string.Empty.PadRight(32, '0');
+				padding = string.Empty.PadRight(32, '0');
 				break;
 			default:
 				throw new Exception("Unrecognized xmid fill mode");
 			}
-			x += randomPadding.Substring(0, 32 - x.Length);
+			x += padding.Substring(0, 32 - x.Length);
 			return x;
 		}
 
@@ -176,9 +176,9 @@ namespace SelleTra {
 
 		static bool GuidStringsAreValidAndValueEqual(string x, string y) {
 			try {
-				Guid x2 = new Guid(x);
-				Guid y2 = new Guid(y);
-				return x2.Equals(y2);
+				Guid xGuid = new Guid(x);
+				Guid yGuid = new Guid(y);
+				return xGuid.Equals(yGuid);
 			} catch {
 				return false;
 			}
