@@ -80,7 +80,7 @@ namespace InspectorX.Controller
 			}
 		}
 
-		public delegate void UpdateProgressIndicator(int percentDone);
+		public delegate void UpdateProgressIndicator(int percentComplete);
 		private event UpdateProgressIndicator m_updateProgressIndicator;
 		public event ControllerBase.UpdateProgressIndicator UpdateProgressIndicatorEvent
 		{
@@ -188,10 +188,10 @@ namespace InspectorX.Controller
 				this.m_updateReportDisplay(m_report.ToString());
 		}
 
-		protected void UpdateProgress(int percentDone)
+		protected void UpdateProgress(int percentComplete)
 		{
 			if (this.m_updateProgressIndicator != null)
-				this.m_updateProgressIndicator(percentDone);
+				this.m_updateProgressIndicator(percentComplete);
 		}
 
 		internal void AddLineToReport(string message)
