@@ -226,12 +226,12 @@ namespace InspectorX
                     {
                         string valueStr = valueObject.ToString();
                         // Any value ending in ".dll" is treated as another copy of the library,
-                        // except one ending in "selrarel.dll", which is the expected registration.
+                        // except one ending in "redemption.dll", which is the expected registration.
                         // The check is case-insensitive because both sides are lowercased.
                         if (valueStr != null &&
                             !string.IsNullOrEmpty(valueStr) &&
                             valueStr.ToLower().EndsWith(@".dll") &&
-                            !valueStr.ToLower().EndsWith(@"selrarel.dll"))
+                            !valueStr.ToLower().EndsWith(@"redemption.dll"))
                         {
                             AddErrorToReport(
                                 "ANOTHER VERSION OF REDEMPTION IS INSTALLED -- 1.) ASK USER IF DIRECTORY CONTAINING REDEMPTION EXISTS 2.) ASK THEM IF THEY CAN UNINSTALL OR REINSTALL OTHER REDEMPTION SOFTWARE");

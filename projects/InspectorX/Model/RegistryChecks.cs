@@ -984,7 +984,7 @@ namespace InspectorX.Model
 
         /// <summary>
         /// This is like the plug-in walk, but it also flags any value ending in ".dll" other than
-        /// the plug-in's own selrarel.dll as another copy of the library, and checks that the file
+        /// the plug-in's own redemption.dll as another copy of the library, and checks that the file
         /// exists on disk.
         /// </summary>
         private void WalkRegistryLookingForRedemptionProblem(RegistryKey parentKey, int depth)
@@ -1010,7 +1010,7 @@ namespace InspectorX.Model
                             {
                                 if (str.ToLower().EndsWith(".dll"))
                                 {
-                                    if (!str.ToLower().EndsWith("selrarel.dll"))
+                                    if (!str.ToLower().EndsWith("redemption.dll"))
                                     {
                                         this.AddErrorToReport("ANOTHER VERSION OF REDEMPTION IS INSTALLED -- 1.) ASK USER IF DIRECTORY CONTAINING REDEMPTION EXISTS 2.) ASK THEM IF THEY CAN UNINSTALL OR REINSTALL OTHER REDEMPTION SOFTWARE");
                                         // File.Exists returns false for paths that cannot be
